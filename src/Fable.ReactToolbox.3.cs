@@ -1,0 +1,590 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using Fable.Core;
+using Microsoft.FSharp.Core;
+namespace Fable.Helpers
+{
+    public static partial class ReactToolbox
+    {
+        public abstract partial class ProgressBarProps : IEquatable<ReactToolbox.ProgressBarProps>, IStructuralEquatable, IComparable<ReactToolbox.ProgressBarProps>, IComparable, IStructuralComparable, ReactToolbox.Props.IReactToolboxProp
+        {
+            /// <summary>
+            /// Orders two options first by case tag, then by payload within the same case. A null
+            /// receiver sorts before any instance and equal to null.
+            /// </summary>
+            public int CompareTo(ReactToolbox.ProgressBarProps obj)
+            {
+                if (this == null)
+                {
+                    return (object) obj == null ? 0 : -1;
+                }
+                if (obj == null)
+                {
+                    return 1;
+                }
+                // Tags come from the subclass constructors (Buffer 0 through Value 7), so
+                // renumbering a case changes both sort order and hashes.
+                int num = this._tag;
+                int num2 = obj._tag;
+                if (num == num2)
+                {
+                    switch (this.Tag)
+                    {
+                        case 0:
+                        {
+                            ReactToolbox.ProgressBarProps.Buffer buffer = (ReactToolbox.ProgressBarProps.Buffer) this;
+                            ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) obj;
+                            // The comparer is consulted only when none of <, > and == holds, which
+                            // happens only when at least one value is NaN.
+                            global::System.Collections.IComparer genericComparer = LanguagePrimitives.GenericComparer;
+                            double item = buffer.item;
+                            double num3 = buffer2.item;
+                            // Ordinary doubles are settled by the three operators; NaN on either
+                            // side falls through to the comparer, which then decides its position.
+                            return (item < num3 ? (-1) : (item > num3 ? 1 : (item == num3 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(genericComparer, item, num3))));
+                        }
+                        case 1:
+                        {
+                            ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
+                            ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) obj;
+                            global::System.Collections.IComparer genericComparer2 = LanguagePrimitives.GenericComparer;
+                            double num4 = max.item;
+                            double num5 = max2.item;
+                            return (num4 < num5 ? (-1) : (num4 > num5 ? 1 : (num4 == num5 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(genericComparer2, num4, num5))));
+                        }
+                        case 2:
+                        {
+                            ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
+                            ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) obj;
+                            global::System.Collections.IComparer genericComparer3 = LanguagePrimitives.GenericComparer;
+                            double num6 = min.item;
+                            double num7 = min2.item;
+                            return (num6 < num7 ? (-1) : (num6 > num7 ? 1 : (num6 == num7 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(genericComparer3, num6, num7))));
+                        }
+                        case 3:
+                        {
+                            ReactToolbox.ProgressBarProps.Mode mode = (ReactToolbox.ProgressBarProps.Mode) this;
+                            ReactToolbox.ProgressBarProps.Mode mode2 = (ReactToolbox.ProgressBarProps.Mode) obj;
+                            // Ordinal comparison is culture-independent. A null string sorts
+                            // before any non-null string, and two nulls compare equal.
+                            return string.CompareOrdinal(mode.item, mode2.item);
+                        }
+                        case 4:
+                        {
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor = (ReactToolbox.ProgressBarProps.Multicolor) this;
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor2 = (ReactToolbox.ProgressBarProps.Multicolor) obj;
+                            bool item2 = multicolor.item;
+                            bool flag = multicolor2.item;
+                            // False sorts before true.
+                            return ((item2 ? 1 : 0) < (flag ? 1 : 0)) ? (-1) : ((item2 ? 1 : 0) > (flag ? 1 : 0) ? 1 : 0);
+                        }
+                        case 5:
+                        {
+                            ReactToolbox.ProgressBarProps.Theme theme = (ReactToolbox.ProgressBarProps.Theme) this;
+                            ReactToolbox.ProgressBarProps.Theme theme2 = (ReactToolbox.ProgressBarProps.Theme) obj;
+                            global::System.Collections.IComparer genericComparer6 = LanguagePrimitives.GenericComparer;
+                            ReactToolbox.ProgressBarTheme item3 = theme.item;
+                            ReactToolbox.ProgressBarTheme item4 = theme2.item;
+                            // Theme order is whatever ProgressBarTheme.CompareTo gives with the
+                            // same comparer.
+                            return item3.CompareTo(item4, genericComparer6);
+                        }
+                        case 6:
+                        {
+                            ReactToolbox.ProgressBarProps.Type type = (ReactToolbox.ProgressBarProps.Type) this;
+                            ReactToolbox.ProgressBarProps.Type type2 = (ReactToolbox.ProgressBarProps.Type) obj;
+                            return string.CompareOrdinal(type.item, type2.item);
+                        }
+                        case 7:
+                        {
+                            ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
+                            ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) obj;
+                            global::System.Collections.IComparer genericComparer8 = LanguagePrimitives.GenericComparer;
+                            double item5 = value.item;
+                            double num8 = value2.item;
+                            return (item5 < num8 ? (-1) : (item5 > num8 ? 1 : (item5 == num8 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(genericComparer8, item5, num8))));
+                        }
+                    }
+                    // Reached only for a tag outside the eight cases, which then compares equal.
+                    return 0;
+                }
+                // Different cases order by tag distance, e.g. Buffer (0) against Value (7) gives 0
+                // - 7 = -7. Callers must test only the sign.
+                return num - num2;
+            }
+            public int CompareTo(object obj)
+            {
+                // The cast throws InvalidCastException for an argument that is not
+                // ProgressBarProps. A null argument passes through and gives 1.
+                return this.CompareTo((ReactToolbox.ProgressBarProps)obj);
+            }
+            /// <summary>
+            /// Same ordering as the typed overload, except that NaN payloads and themes are decided
+            /// by the supplied comparer instead of the default generic comparer.
+            /// </summary>
+            public int CompareTo(object obj, IComparer comp)
+            {
+                // The cast throws InvalidCastException when obj is some other type, before any
+                // null or tag check runs.
+                ReactToolbox.ProgressBarProps obj2 = (ReactToolbox.ProgressBarProps)obj;
+                if (this == null)
+                {
+                    return (obj as ReactToolbox.ProgressBarProps) == null ? 0 : -1;
+                }
+                if ((ReactToolbox.ProgressBarProps)obj == null)
+                {
+                    return 1;
+                }
+                int num = this._tag;
+                int num2 = obj2._tag;
+                if (num == num2)
+                {
+                    switch (this.Tag)
+                    {
+                        case 0:
+                        {
+                            ReactToolbox.ProgressBarProps.Buffer buffer = (ReactToolbox.ProgressBarProps.Buffer) this;
+                            ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) obj2;
+                            global::System.Collections.IComparer comparer = comp;
+                            double item = buffer.item;
+                            double num3 = buffer2.item;
+                            // Only NaN cases reach the supplied comparer. Finite values ignore it.
+                            return (item < num3 ? (-1) : (item > num3 ? 1 : (item == num3 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comparer, item, num3))));
+                        }
+                        case 1:
+                        {
+                            ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
+                            ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) obj2;
+                            global::System.Collections.IComparer comparer2 = comp;
+                            double num4 = max.item;
+                            double num5 = max2.item;
+                            return (num4 < num5 ? (-1) : (num4 > num5 ? 1 : (num4 == num5 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comparer2, num4, num5))));
+                        }
+                        case 2:
+                        {
+                            ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
+                            ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) obj2;
+                            global::System.Collections.IComparer comparer3 = comp;
+                            double num6 = min.item;
+                            double num7 = min2.item;
+                            return (num6 < num7 ? (-1) : (num6 > num7 ? 1 : (num6 == num7 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comparer3, num6, num7))));
+                        }
+                        case 3:
+                        {
+                            ReactToolbox.ProgressBarProps.Mode mode = (ReactToolbox.ProgressBarProps.Mode) this;
+                            ReactToolbox.ProgressBarProps.Mode mode2 = (ReactToolbox.ProgressBarProps.Mode) obj2;
+                            return string.CompareOrdinal(mode.item, mode2.item);
+                        }
+                        case 4:
+                        {
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor = (ReactToolbox.ProgressBarProps.Multicolor) this;
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor2 = (ReactToolbox.ProgressBarProps.Multicolor) obj2;
+                            bool item2 = multicolor.item;
+                            bool flag = multicolor2.item;
+                            return ((item2 ? 1 : 0) < (flag ? 1 : 0)) ? (-1) : ((item2 ? 1 : 0) > (flag ? 1 : 0) ? 1 : 0);
+                        }
+                        case 5:
+                        {
+                            ReactToolbox.ProgressBarProps.Theme theme = (ReactToolbox.ProgressBarProps.Theme) this;
+                            ReactToolbox.ProgressBarProps.Theme theme2 = (ReactToolbox.ProgressBarProps.Theme) obj2;
+                            global::System.Collections.IComparer comparer6 = comp;
+                            ReactToolbox.ProgressBarTheme item3 = theme.item;
+                            ReactToolbox.ProgressBarTheme item4 = theme2.item;
+                            return item3.CompareTo(item4, comparer6);
+                        }
+                        case 6:
+                        {
+                            ReactToolbox.ProgressBarProps.Type type = (ReactToolbox.ProgressBarProps.Type) this;
+                            ReactToolbox.ProgressBarProps.Type type2 = (ReactToolbox.ProgressBarProps.Type) obj2;
+                            return string.CompareOrdinal(type.item, type2.item);
+                        }
+                        case 7:
+                        {
+                            ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
+                            ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) obj2;
+                            global::System.Collections.IComparer comparer8 = comp;
+                            double item5 = value.item;
+                            double num8 = value2.item;
+                            return (item5 < num8 ? (-1) : (item5 > num8 ? 1 : (item5 == num8 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comparer8, item5, num8))));
+                        }
+                    }
+                    return 0;
+                }
+                return num - num2;
+            }
+            /// <summary>
+            /// Seeds the hash with the case tag so equal payloads in different cases differ, e.g.
+            /// Max 5.0 and Min 5.0. Must agree with Equals(object, IEqualityComparer) for the same
+            /// comparer.
+            /// </summary>
+            public int GetHashCode(IEqualityComparer comp)
+            {
+                if (this != null)
+                {
+                    int num = 0;
+                    switch (this.Tag)
+                    {
+                        case 0:
+                        {
+                            ReactToolbox.ProgressBarProps.Buffer buffer = (ReactToolbox.ProgressBarProps.Buffer) this;
+                            num = 0;
+                            // Mixing step: the constant plus the payload hash plus (seed << 6) +
+                            // (seed >> 2). Arithmetic wraps on overflow without throwing in the
+                            // default unchecked context.
+                            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, buffer.item) + ((num << 6) + (num >> 2))));
+                            return num;
+                        }
+                        case 1:
+                        {
+                            ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
+                            num = 1;
+                            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, max.item) + ((num << 6) + (num >> 2))));
+                            return num;
+                        }
+                        case 2:
+                        {
+                            ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
+                            num = 2;
+                            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, min.item) + ((num << 6) + (num >> 2))));
+                            return num;
+                        }
+                        case 3:
+                        {
+                            ReactToolbox.ProgressBarProps.Mode mode = (ReactToolbox.ProgressBarProps.Mode) this;
+                            num = 3;
+                            string obj = mode.item;
+                            // A null Mode hashes its payload as 0. string.GetHashCode is not
+                            // guaranteed stable across processes, so these hashes must not be
+                            // persisted.
+                            num = (-1640531527 + (((obj == null) ? 0 : obj.GetHashCode()) + ((num << 6) + (num >> 2))));
+                            return num;
+                        }
+                        case 4:
+                        {
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor = (ReactToolbox.ProgressBarProps.Multicolor) this;
+                            num = 4;
+                            // Worked example for Multicolor true: seed 4 gives (4 << 6) + (4 >> 2)
+                            // = 256 + 1 = 257. Adding 1 for true gives 258, and -1640531527 + 258
+                            // = -1640531269.
+                            num = (-1640531527 + ((multicolor.item ? 1 : 0) + ((num << 6) + (num >> 2))));
+                            return num;
+                        }
+                        case 5:
+                        {
+                            ReactToolbox.ProgressBarProps.Theme theme = (ReactToolbox.ProgressBarProps.Theme) this;
+                            num = 5;
+                            // Theme hashing is delegated with the same comparer, so
+                            // ProgressBarTheme equality and hashing must stay consistent for this
+                            // to hold.
+                            num = (-1640531527 + (theme.item.GetHashCode(comp) + ((num << 6) + (num >> 2))));
+                            return num;
+                        }
+                        case 6:
+                        {
+                            ReactToolbox.ProgressBarProps.Type type = (ReactToolbox.ProgressBarProps.Type) this;
+                            num = 6;
+                            string obj2 = type.item;
+                            // A null Type hashes its payload as 0, just as a null Mode does.
+                            num = (-1640531527 + (((obj2 == null) ? 0 : obj2.GetHashCode()) + ((num << 6) + (num >> 2))));
+                            return num;
+                        }
+                        case 7:
+                        {
+                            ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
+                            num = 7;
+                            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, value.item) + ((num << 6) + (num >> 2))));
+                            return num;
+                        }
+                    }
+                    return num;
+                }
+                return 0;
+            }
+            public sealed override int GetHashCode()
+            {
+                // Default hash goes through the generic equality comparer. Two values equal under
+                // Equals(ProgressBarProps) must still hash alike, which includes NaN payloads.
+                return this.GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+            }
+            /// <summary>
+            /// Structural equality with a caller-supplied comparer. Different cases are never
+            /// equal, and a non-ProgressBarProps argument gives false.
+            /// </summary>
+            public bool Equals(object obj, IEqualityComparer comp)
+            {
+                if (this != null)
+                {
+                    ReactToolbox.ProgressBarProps progressBarProps = obj as ReactToolbox.ProgressBarProps;
+                    if (progressBarProps == null)
+                    {
+                        return false;
+                    }
+                    ReactToolbox.ProgressBarProps progressBarProps2 = progressBarProps;
+                    if (this._tag != progressBarProps2._tag)
+                    {
+                        return false;
+                    }
+                    switch (this.Tag)
+                    {
+                        case 0:
+                        {
+                            ReactToolbox.ProgressBarProps.Buffer buffer = (ReactToolbox.ProgressBarProps.Buffer) this;
+                            ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) progressBarProps2;
+                            // Plain == here means a NaN payload is never equal to itself in this
+                            // overload, unlike Equals(ProgressBarProps).
+                            return buffer.item == buffer2.item;
+                        }
+                        case 1:
+                        {
+                            ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
+                            ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) progressBarProps2;
+                            return max.item == max2.item;
+                        }
+                        case 2:
+                        {
+                            ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
+                            ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) progressBarProps2;
+                            return min.item == min2.item;
+                        }
+                        case 3:
+                        {
+                            ReactToolbox.ProgressBarProps.Mode mode = (ReactToolbox.ProgressBarProps.Mode) this;
+                            ReactToolbox.ProgressBarProps.Mode mode2 = (ReactToolbox.ProgressBarProps.Mode) progressBarProps2;
+                            return string.Equals(mode.item, mode2.item);
+                        }
+                        case 4:
+                        {
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor = (ReactToolbox.ProgressBarProps.Multicolor) this;
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor2 = (ReactToolbox.ProgressBarProps.Multicolor) progressBarProps2;
+                            return multicolor.item == multicolor2.item;
+                        }
+                        case 5:
+                        {
+                            ReactToolbox.ProgressBarProps.Theme theme = (ReactToolbox.ProgressBarProps.Theme) this;
+                            ReactToolbox.ProgressBarProps.Theme theme2 = (ReactToolbox.ProgressBarProps.Theme) progressBarProps2;
+                            IEqualityComparer comp7 = comp;
+                            ReactToolbox.ProgressBarTheme item = theme.item;
+                            ReactToolbox.ProgressBarTheme item2 = theme2.item;
+                            // Theme equality is delegated with the supplied comparer.
+                            return item.Equals(item2, comp7);
+                        }
+                        case 6:
+                        {
+                            ReactToolbox.ProgressBarProps.Type type = (ReactToolbox.ProgressBarProps.Type) this;
+                            ReactToolbox.ProgressBarProps.Type type2 = (ReactToolbox.ProgressBarProps.Type) progressBarProps2;
+                            return string.Equals(type.item, type2.item);
+                        }
+                        case 7:
+                        {
+                            ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
+                            ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) progressBarProps2;
+                            return value.item == value2.item;
+                        }
+                    }
+                    return false;
+                }
+                // A null receiver equals only null.
+                return obj == null;
+            }
+            /// <summary>
+            /// Typed equality used by Equals(object) and IEquatable. Here NaN equals NaN, so a NaN
+            /// option equals itself and can be found in hash-based collections.
+            /// </summary>
+            public bool Equals(ReactToolbox.ProgressBarProps obj)
+            {
+                if (this != null)
+                {
+                    if (obj == null)
+                    {
+                        return false;
+                    }
+                    if (this._tag != obj._tag)
+                    {
+                        return false;
+                    }
+                    switch (this.Tag)
+                    {
+                        case 0:
+                        {
+                            ReactToolbox.ProgressBarProps.Buffer buffer = (ReactToolbox.ProgressBarProps.Buffer) this;
+                            ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) obj;
+                            double item = buffer.item;
+                            double num = buffer2.item;
+                            // x != x holds only for NaN. Two NaNs count as equal, and NaN never
+                            // equals a number.
+                            if (item != item)
+                            {
+                                return num != num;
+                            }
+                            return item == num;
+                        }
+                        case 1:
+                        {
+                            ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
+                            ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) obj;
+                            double item2 = max.item;
+                            double num2 = max2.item;
+                            if (item2 != item2)
+                            {
+                                return num2 != num2;
+                            }
+                            return item2 == num2;
+                        }
+                        case 2:
+                        {
+                            ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
+                            ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) obj;
+                            double item3 = min.item;
+                            double num3 = min2.item;
+                            if (item3 != item3)
+                            {
+                                return num3 != num3;
+                            }
+                            return item3 == num3;
+                        }
+                        case 3:
+                        {
+                            ReactToolbox.ProgressBarProps.Mode mode = (ReactToolbox.ProgressBarProps.Mode) this;
+                            ReactToolbox.ProgressBarProps.Mode mode2 = (ReactToolbox.ProgressBarProps.Mode) obj;
+                            return string.Equals(mode.item, mode2.item);
+                        }
+                        case 4:
+                        {
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor = (ReactToolbox.ProgressBarProps.Multicolor) this;
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor2 = (ReactToolbox.ProgressBarProps.Multicolor) obj;
+                            return multicolor.item == multicolor2.item;
+                        }
+                        case 5:
+                        {
+                            ReactToolbox.ProgressBarProps.Theme theme = (ReactToolbox.ProgressBarProps.Theme) this;
+                            ReactToolbox.ProgressBarProps.Theme theme2 = (ReactToolbox.ProgressBarProps.Theme) obj;
+                            ReactToolbox.ProgressBarTheme item4 = theme.item;
+                            ReactToolbox.ProgressBarTheme item5 = theme2.item;
+                            // Theme equality here uses ProgressBarTheme.Equals without a comparer,
+                            // so it can differ from the comparer-based overload.
+                            return item4.Equals(item5);
+                        }
+                        case 6:
+                        {
+                            ReactToolbox.ProgressBarProps.Type type = (ReactToolbox.ProgressBarProps.Type) this;
+                            ReactToolbox.ProgressBarProps.Type type2 = (ReactToolbox.ProgressBarProps.Type) obj;
+                            return string.Equals(type.item, type2.item);
+                        }
+                        case 7:
+                        {
+                            ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
+                            ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) obj;
+                            double item6 = value.item;
+                            double num4 = value2.item;
+                            if (item6 != item6)
+                            {
+                                return num4 != num4;
+                            }
+                            return item6 == num4;
+                        }
+                    }
+                    return false;
+                }
+                return obj == null;
+            }
+            /// <summary>
+            /// Null or a value of another type gives false. Otherwise the result is the
+            /// NaN-tolerant typed equality.
+            /// </summary>
+            public sealed override bool Equals(object obj)
+            {
+                ReactToolbox.ProgressBarProps progressBarProps = obj as ReactToolbox.ProgressBarProps;
+                return (progressBarProps != null) && this.Equals(progressBarProps);
+            }
+            /// <summary>
+            /// Buffer case, tag 0, carrying one double. Instances are immutable once built.
+            /// </summary>
+            [DebuggerTypeProxy(typeof(ReactToolbox.ProgressBarProps.BufferDebugTypeProxy))]
+            [SpecialName]
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            public class Buffer : ReactToolbox.ProgressBarProps
+            {
+                /// <summary>
+                /// Readonly keeps the payload fixed after construction, which the hash and equality
+                /// results depend on.
+                /// </summary>
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly double item;
+                [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
+                [DebuggerNonUserCode]
+                public double Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+                [DebuggerNonUserCode]
+                internal Buffer(double item) : base(0)
+                {
+                    this.item = item;
+                }
+            }
+            [DebuggerTypeProxy(typeof(ReactToolbox.ProgressBarProps.MaxDebugTypeProxy))]
+            [SpecialName]
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            public class Max : ReactToolbox.ProgressBarProps
+            {
+                /// <summary>
+                /// Readonly keeps the Max payload fixed after construction, which hashing and
+                /// equality rely on.
+                /// </summary>
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly double item;
+                [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
+                [DebuggerNonUserCode]
+                public double Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+                [DebuggerNonUserCode]
+                internal Max(double item) : base(1)
+                {
+                    this.item = item;
+                }
+            }
+            [DebuggerTypeProxy(typeof(ReactToolbox.ProgressBarProps.MinDebugTypeProxy))]
+            [SpecialName]
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            public class Min : ReactToolbox.ProgressBarProps
+            {
+                /// <summary>
+                /// Readonly keeps the Min payload fixed after construction, which hashing and
+                /// equality rely on.
+                /// </summary>
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly double item;
+                [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
+                [DebuggerNonUserCode]
+                public double Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+                [DebuggerNonUserCode]
+                internal Min(double item) : base(2)
+                {
+                    this.item = item;
+                }
+            }
+        }
+    }
+}
