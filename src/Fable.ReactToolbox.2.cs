@@ -8,6 +8,78 @@ namespace Fable.Helpers
     {
         public abstract partial class DropdownTheme : IComparable, IComparable<ReactToolbox.DropdownTheme>, IEquatable<ReactToolbox.DropdownTheme>, IStructuralEquatable, IStructuralComparable
         {
+            internal readonly int _tag;
+            internal DropdownTheme(int _tag)
+            {
+                this._tag = _tag;
+            }
+            public int Tag
+            {
+                get
+                {
+                    return _tag;
+                }
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
+            public static DropdownTheme NewActive(string item)
+            {
+                return new Active(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
+            public static DropdownTheme NewDisabled(string item)
+            {
+                return new Disabled(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
+            public static DropdownTheme NewDropdown(string item)
+            {
+                return new Dropdown(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
+            public static DropdownTheme NewError(string item)
+            {
+                return new Error(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
+            public static DropdownTheme NewErrored(string item)
+            {
+                return new Errored(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
+            public static DropdownTheme NewField(string item)
+            {
+                return new Field(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 6)]
+            public static DropdownTheme NewLabel(string item)
+            {
+                return new Label(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 7)]
+            public static DropdownTheme NewSelected(string item)
+            {
+                return new Selected(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 8)]
+            public static DropdownTheme NewTemplateValue(string item)
+            {
+                return new TemplateValue(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 9)]
+            public static DropdownTheme NewUp(string item)
+            {
+                return new Up(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 10)]
+            public static DropdownTheme NewValue(string item)
+            {
+                return new Value(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 11)]
+            public static DropdownTheme NewValues(string item)
+            {
+                return new Values(item);
+            }
             /// <summary>
             /// Orders first by case tag (Active 0 through Values 11), then by the case's text
             /// compared ordinally, so results do not depend on culture. A null side sorts before
@@ -356,6 +428,78 @@ namespace Fable.Helpers
                 {
                     return false;
                 }
+            }
+            public class Active : DropdownTheme
+            {
+                internal readonly string item;
+                internal Active(string item) : base(0) => this.item = item;
+                public string Item => item;
+            }
+            public class Disabled : DropdownTheme
+            {
+                internal readonly string item;
+                internal Disabled(string item) : base(1) => this.item = item;
+                public string Item => item;
+            }
+            public class Dropdown : DropdownTheme
+            {
+                internal readonly string item;
+                internal Dropdown(string item) : base(2) => this.item = item;
+                public string Item => item;
+            }
+            public class Error : DropdownTheme
+            {
+                internal readonly string item;
+                internal Error(string item) : base(3) => this.item = item;
+                public string Item => item;
+            }
+            public class Errored : DropdownTheme
+            {
+                internal readonly string item;
+                internal Errored(string item) : base(4) => this.item = item;
+                public string Item => item;
+            }
+            public class Field : DropdownTheme
+            {
+                internal readonly string item;
+                internal Field(string item) : base(5) => this.item = item;
+                public string Item => item;
+            }
+            public class Label : DropdownTheme
+            {
+                internal readonly string item;
+                internal Label(string item) : base(6) => this.item = item;
+                public string Item => item;
+            }
+            public class Selected : DropdownTheme
+            {
+                internal readonly string item;
+                internal Selected(string item) : base(7) => this.item = item;
+                public string Item => item;
+            }
+            public class TemplateValue : DropdownTheme
+            {
+                internal readonly string item;
+                internal TemplateValue(string item) : base(8) => this.item = item;
+                public string Item => item;
+            }
+            public class Up : DropdownTheme
+            {
+                internal readonly string item;
+                internal Up(string item) : base(9) => this.item = item;
+                public string Item => item;
+            }
+            public class Value : DropdownTheme
+            {
+                internal readonly string item;
+                internal Value(string item) : base(10) => this.item = item;
+                public string Item => item;
+            }
+            public class Values : DropdownTheme
+            {
+                internal readonly string item;
+                internal Values(string item) : base(11) => this.item = item;
+                public string Item => item;
             }
         }
     }

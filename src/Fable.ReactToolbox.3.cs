@@ -8,8 +8,74 @@ namespace Fable.Helpers
 {
     public static partial class ReactToolbox
     {
+        [CompilationMapping(SourceConstructFlags.SumType)]
         public abstract partial class ProgressBarProps : IEquatable<ReactToolbox.ProgressBarProps>, IStructuralEquatable, IComparable<ReactToolbox.ProgressBarProps>, IComparable, IStructuralComparable, ReactToolbox.Props.IReactToolboxProp
         {
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            internal readonly int _tag;
+            [DebuggerNonUserCode]
+            internal ProgressBarProps(int _tag)
+            {
+                this._tag = _tag;
+            }
+            [DebuggerNonUserCode]
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public int Tag
+            {
+                [DebuggerNonUserCode]
+                get
+                {
+                    return this._tag;
+                }
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
+            public static ReactToolbox.ProgressBarProps NewBuffer(double item)
+            {
+                return new ReactToolbox.ProgressBarProps.Buffer(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
+            public static ReactToolbox.ProgressBarProps NewMax(double item)
+            {
+                return new ReactToolbox.ProgressBarProps.Max(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
+            public static ReactToolbox.ProgressBarProps NewMin(double item)
+            {
+                return new ReactToolbox.ProgressBarProps.Min(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
+            public static ReactToolbox.ProgressBarProps NewMode(string item)
+            {
+                return new ReactToolbox.ProgressBarProps.Mode(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
+            public static ReactToolbox.ProgressBarProps NewMulticolor(bool item)
+            {
+                return new ReactToolbox.ProgressBarProps.Multicolor(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
+            public static ReactToolbox.ProgressBarProps NewTheme(ReactToolbox.ProgressBarTheme item)
+            {
+                return new ReactToolbox.ProgressBarProps.Theme(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 6)]
+            public static ReactToolbox.ProgressBarProps NewType(string item)
+            {
+                return new ReactToolbox.ProgressBarProps.Type(item);
+            }
+            [CompilationMapping(SourceConstructFlags.UnionCase, 7)]
+            public static ReactToolbox.ProgressBarProps NewValue(double item)
+            {
+                return new ReactToolbox.ProgressBarProps.Value(item);
+            }
+            /// <summary>
+            /// Gives the value in F#'s own form, such as Value 0.5, for the debugger display.
+            /// </summary>
+            [DebuggerNonUserCode]
+            internal string __DebugDisplay()
+            {
+                return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<ReactToolbox.ProgressBarProps, string>, Unit, string, string, ReactToolbox.ProgressBarProps>("%+0.8A")).Invoke(this);
+            }
             /// <summary>
             /// Orders two options first by case tag, then by payload within the same case. A null
             /// receiver sorts before any instance and equal to null.
@@ -584,6 +650,412 @@ namespace Fable.Helpers
                 {
                     this.item = item;
                 }
+            }
+            [DebuggerTypeProxy(typeof(ReactToolbox.ProgressBarProps.ModeDebugTypeProxy))]
+            [SpecialName]
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            public class Mode : ReactToolbox.ProgressBarProps
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly string item;
+                [CompilationMapping(SourceConstructFlags.Field, 3, 0)]
+                [DebuggerNonUserCode]
+                public string Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+                [DebuggerNonUserCode]
+                internal Mode(string item) : base(3)
+                {
+                    this.item = item;
+                }
+            }
+            [DebuggerTypeProxy(typeof(ReactToolbox.ProgressBarProps.MulticolorDebugTypeProxy))]
+            [SpecialName]
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            public class Multicolor : ReactToolbox.ProgressBarProps
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly bool item;
+                [CompilationMapping(SourceConstructFlags.Field, 4, 0)]
+                [DebuggerNonUserCode]
+                public bool Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+                [DebuggerNonUserCode]
+                internal Multicolor(bool item) : base(4)
+                {
+                    this.item = item;
+                }
+            }
+            [DebuggerTypeProxy(typeof(ReactToolbox.ProgressBarProps.ThemeDebugTypeProxy))]
+            [SpecialName]
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            public class Theme : ReactToolbox.ProgressBarProps
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly ReactToolbox.ProgressBarTheme item;
+                [CompilationMapping(SourceConstructFlags.Field, 5, 0)]
+                [DebuggerNonUserCode]
+                public ReactToolbox.ProgressBarTheme Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+                [DebuggerNonUserCode]
+                internal Theme(ReactToolbox.ProgressBarTheme item) : base(5)
+                {
+                    this.item = item;
+                }
+            }
+            [DebuggerTypeProxy(typeof(ReactToolbox.ProgressBarProps.TypeDebugTypeProxy))]
+            [SpecialName]
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            public class Type : ReactToolbox.ProgressBarProps
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly string item;
+                [CompilationMapping(SourceConstructFlags.Field, 6, 0)]
+                [DebuggerNonUserCode]
+                public string Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+                [DebuggerNonUserCode]
+                internal Type(string item) : base(6)
+                {
+                    this.item = item;
+                }
+            }
+            [DebuggerTypeProxy(typeof(ReactToolbox.ProgressBarProps.ValueDebugTypeProxy))]
+            [SpecialName]
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            public class Value : ReactToolbox.ProgressBarProps
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly double item;
+                [CompilationMapping(SourceConstructFlags.Field, 7, 0)]
+                [DebuggerNonUserCode]
+                public double Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+                [DebuggerNonUserCode]
+                internal Value(double item) : base(7)
+                {
+                    this.item = item;
+                }
+            }
+            /// <summary>
+            /// The debugger shows a case through its proxy, which shows Item while the raw field stays
+            /// hidden.
+            /// </summary>
+            [SpecialName]
+            internal class BufferDebugTypeProxy
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal ReactToolbox.ProgressBarProps.Buffer _obj;
+                [DebuggerNonUserCode]
+                public BufferDebugTypeProxy(ReactToolbox.ProgressBarProps.Buffer obj)
+                {
+                    this._obj = obj;
+                }
+                [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
+                [DebuggerNonUserCode]
+                public double Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this._obj.item;
+                    }
+                }
+            }
+            [SpecialName]
+            internal class MaxDebugTypeProxy
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal ReactToolbox.ProgressBarProps.Max _obj;
+                [DebuggerNonUserCode]
+                public MaxDebugTypeProxy(ReactToolbox.ProgressBarProps.Max obj)
+                {
+                    this._obj = obj;
+                }
+                [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
+                [DebuggerNonUserCode]
+                public double Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this._obj.item;
+                    }
+                }
+            }
+            [SpecialName]
+            internal class MinDebugTypeProxy
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal ReactToolbox.ProgressBarProps.Min _obj;
+                [DebuggerNonUserCode]
+                public MinDebugTypeProxy(ReactToolbox.ProgressBarProps.Min obj)
+                {
+                    this._obj = obj;
+                }
+                [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
+                [DebuggerNonUserCode]
+                public double Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this._obj.item;
+                    }
+                }
+            }
+            [SpecialName]
+            internal class ModeDebugTypeProxy
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal ReactToolbox.ProgressBarProps.Mode _obj;
+                [DebuggerNonUserCode]
+                public ModeDebugTypeProxy(ReactToolbox.ProgressBarProps.Mode obj)
+                {
+                    this._obj = obj;
+                }
+                [CompilationMapping(SourceConstructFlags.Field, 3, 0)]
+                [DebuggerNonUserCode]
+                public string Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this._obj.item;
+                    }
+                }
+            }
+            [SpecialName]
+            internal class MulticolorDebugTypeProxy
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal ReactToolbox.ProgressBarProps.Multicolor _obj;
+                [DebuggerNonUserCode]
+                public MulticolorDebugTypeProxy(ReactToolbox.ProgressBarProps.Multicolor obj)
+                {
+                    this._obj = obj;
+                }
+                [CompilationMapping(SourceConstructFlags.Field, 4, 0)]
+                [DebuggerNonUserCode]
+                public bool Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this._obj.item;
+                    }
+                }
+            }
+            [SpecialName]
+            internal class ThemeDebugTypeProxy
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal ReactToolbox.ProgressBarProps.Theme _obj;
+                [DebuggerNonUserCode]
+                public ThemeDebugTypeProxy(ReactToolbox.ProgressBarProps.Theme obj)
+                {
+                    this._obj = obj;
+                }
+                [CompilationMapping(SourceConstructFlags.Field, 5, 0)]
+                [DebuggerNonUserCode]
+                public ReactToolbox.ProgressBarTheme Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this._obj.item;
+                    }
+                }
+            }
+            [SpecialName]
+            internal class TypeDebugTypeProxy
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal ReactToolbox.ProgressBarProps.Type _obj;
+                [DebuggerNonUserCode]
+                public TypeDebugTypeProxy(ReactToolbox.ProgressBarProps.Type obj)
+                {
+                    this._obj = obj;
+                }
+                [CompilationMapping(SourceConstructFlags.Field, 6, 0)]
+                [DebuggerNonUserCode]
+                public string Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this._obj.item;
+                    }
+                }
+            }
+            [SpecialName]
+            internal class ValueDebugTypeProxy
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal ReactToolbox.ProgressBarProps.Value _obj;
+                [DebuggerNonUserCode]
+                public ValueDebugTypeProxy(ReactToolbox.ProgressBarProps.Value obj)
+                {
+                    this._obj = obj;
+                }
+                [CompilationMapping(SourceConstructFlags.Field, 7, 0)]
+                [DebuggerNonUserCode]
+                public double Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this._obj.item;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// The CSS class names of a progress bar's parts, one case a theme key. Values order by case, then
+        /// by their text compared ordinally; they are equal when both agree.
+        /// </summary>
+        public abstract class ProgressBarTheme : IEquatable<ProgressBarTheme>, System.Collections.IStructuralEquatable, System.Collections.IStructuralComparable
+        {
+            internal readonly int _tag;
+            internal ProgressBarTheme(int _tag) => this._tag = _tag;
+            public int Tag => _tag;
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
+            public static ProgressBarTheme NewBuffer(string item) => new Buffer(item);
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
+            public static ProgressBarTheme NewCircle(string item) => new Circle(item);
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
+            public static ProgressBarTheme NewCircular(string item) => new Circular(item);
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
+            public static ProgressBarTheme NewIndeterminate(string item) => new Indeterminate(item);
+            [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
+            public static ProgressBarTheme NewLinear(string item) => new Linear(item);
+            [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
+            public static ProgressBarTheme NewMulticolor(string item) => new Multicolor(item);
+            [CompilationMapping(SourceConstructFlags.UnionCase, 6)]
+            public static ProgressBarTheme NewPath(string item) => new Path(item);
+            [CompilationMapping(SourceConstructFlags.UnionCase, 7)]
+            public static ProgressBarTheme NewValue(string item) => new Value(item);
+            public bool Equals(ProgressBarTheme obj) => this != null && obj != null && _tag == obj._tag && (Tag switch
+            {
+            0 => string.Equals(((Buffer)this).item, ((Buffer)obj).item),
+            1 => string.Equals(((Circle)this).item, ((Circle)obj).item),
+            2 => string.Equals(((Circular)this).item, ((Circular)obj).item),
+            3 => string.Equals(((Indeterminate)this).item, ((Indeterminate)obj).item),
+            4 => string.Equals(((Linear)this).item, ((Linear)obj).item),
+            5 => string.Equals(((Multicolor)this).item, ((Multicolor)obj).item),
+            6 => string.Equals(((Path)this).item, ((Path)obj).item),
+            _ => string.Equals(((Value)this).item, ((Value)obj).item)
+            });
+            public sealed override bool Equals(object obj) => obj is ProgressBarTheme theme && Equals(theme);
+            public bool Equals(object obj, System.Collections.IEqualityComparer comp) => obj is ProgressBarTheme theme && Equals(theme);
+            public int GetHashCode(System.Collections.IEqualityComparer comp) => -1640531527 + ((Tag switch
+            {
+            0 => ((Buffer)this).item,
+            1 => ((Circle)this).item,
+            2 => ((Circular)this).item,
+            3 => ((Indeterminate)this).item,
+            4 => ((Linear)this).item,
+            5 => ((Multicolor)this).item,
+            6 => ((Path)this).item,
+            _ => ((Value)this).item
+            })?.GetHashCode() ?? 0) + ((_tag << 6) + (_tag >> 2));
+            public sealed override int GetHashCode() => GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+            public int CompareTo(object obj, System.Collections.IComparer comp)
+            {
+                var theme = (ProgressBarTheme)obj;
+                return theme == null ? 1 : _tag != theme._tag ? _tag - theme._tag : Tag switch
+                {
+                0 => string.CompareOrdinal(((Buffer)this).item, ((Buffer)theme).item),
+                1 => string.CompareOrdinal(((Circle)this).item, ((Circle)theme).item),
+                2 => string.CompareOrdinal(((Circular)this).item, ((Circular)theme).item),
+                3 => string.CompareOrdinal(((Indeterminate)this).item, ((Indeterminate)theme).item),
+                4 => string.CompareOrdinal(((Linear)this).item, ((Linear)theme).item),
+                5 => string.CompareOrdinal(((Multicolor)this).item, ((Multicolor)theme).item),
+                6 => string.CompareOrdinal(((Path)this).item, ((Path)theme).item),
+                _ => string.CompareOrdinal(((Value)this).item, ((Value)theme).item)
+                };
+            }
+            public class Buffer : ProgressBarTheme
+            {
+                internal readonly string item;
+                internal Buffer(string item) : base(0) => this.item = item;
+                public string Item => item;
+            }
+            public class Circle : ProgressBarTheme
+            {
+                internal readonly string item;
+                internal Circle(string item) : base(1) => this.item = item;
+                public string Item => item;
+            }
+            public class Circular : ProgressBarTheme
+            {
+                internal readonly string item;
+                internal Circular(string item) : base(2) => this.item = item;
+                public string Item => item;
+            }
+            public class Indeterminate : ProgressBarTheme
+            {
+                internal readonly string item;
+                internal Indeterminate(string item) : base(3) => this.item = item;
+                public string Item => item;
+            }
+            public class Linear : ProgressBarTheme
+            {
+                internal readonly string item;
+                internal Linear(string item) : base(4) => this.item = item;
+                public string Item => item;
+            }
+            public class Multicolor : ProgressBarTheme
+            {
+                internal readonly string item;
+                internal Multicolor(string item) : base(5) => this.item = item;
+                public string Item => item;
+            }
+            public class Path : ProgressBarTheme
+            {
+                internal readonly string item;
+                internal Path(string item) : base(6) => this.item = item;
+                public string Item => item;
+            }
+            public class Value : ProgressBarTheme
+            {
+                internal readonly string item;
+                internal Value(string item) : base(7) => this.item = item;
+                public string Item => item;
             }
         }
     }

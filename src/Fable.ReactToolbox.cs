@@ -11,8 +11,115 @@ namespace Fable.Helpers
 {
   public static partial class ReactToolbox
   {
+    [CompilationMapping(SourceConstructFlags.SumType)]
     public abstract partial class AvatarProps : IEquatable<AvatarProps>, IStructuralEquatable, Props.IReactToolboxProp
     {
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      internal readonly int _tag;
+      [DebuggerNonUserCode]
+      internal AvatarProps(int _tag)
+      {
+        this._tag = _tag;
+      }
+      [DebuggerNonUserCode]
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      public int Tag
+      {
+        [DebuggerNonUserCode]
+        get
+        {
+          return _tag;
+        }
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
+      public static AvatarProps NewChildren(U3<U2<ReactElement, U2<string, double>>, U2<object, List<U3<U2<ReactElement, U2<string, double>>, List<object>, bool>>>, bool> item)
+      {
+        return new Children(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
+      public static AvatarProps NewCover(bool item)
+      {
+        return new Cover(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
+      public static AvatarProps NewIcon(U2<U3<U2<ReactElement, U2<string, double>>, U2<object, List<U3<U2<ReactElement, U2<string, double>>, List<object>, bool>>>, bool>, string> item)
+      {
+        return new Icon(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
+      public static AvatarProps NewImage(U2<U3<U2<ReactElement, U2<string, double>>, U2<object, List<U3<U2<ReactElement, U2<string, double>>, List<object>, bool>>>, bool>, string> item)
+      {
+        return new Image(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
+      public static AvatarProps NewTheme(AvatarTheme item)
+      {
+        return new Theme(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
+      public static AvatarProps NewTitle(string item)
+      {
+        return new Title(item);
+      }
+      /// <summary>
+      /// Gives the value in F#'s own form, such as Title "Ann", for the debugger display.
+      /// </summary>
+      [DebuggerNonUserCode]
+      internal string __DebugDisplay()
+      {
+        return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<AvatarProps, string>, Unit, string, string, AvatarProps>("%+0.8A")).Invoke(this);
+      }
+      /// <summary>
+      /// Agrees with both Equals overloads: Cover hashes its bool as 1 or 0, Title its text, and the
+      /// other cases their payload with the comparer. A null payload hashes as 0.
+      /// </summary>
+      public int GetHashCode(IEqualityComparer comp)
+      {
+        int num;
+        switch (Tag)
+        {
+          case 1:
+            {
+              Cover cover = (Cover)this;
+              num = 1;
+              return -1640531527 + ((cover.item ? 1 : 0) + ((num << 6) + (num >> 2)));
+            }
+          case 2:
+            {
+              Icon icon = (Icon)this;
+              num = 2;
+              return -1640531527 + ((icon.item?.GetHashCode(comp) ?? 0) + ((num << 6) + (num >> 2)));
+            }
+          case 3:
+            {
+              Image image = (Image)this;
+              num = 3;
+              return -1640531527 + ((image.item?.GetHashCode(comp) ?? 0) + ((num << 6) + (num >> 2)));
+            }
+          case 4:
+            {
+              Theme theme = (Theme)this;
+              num = 4;
+              return -1640531527 + ((theme.item?.GetHashCode(comp) ?? 0) + ((num << 6) + (num >> 2)));
+            }
+          case 5:
+            {
+              Title title = (Title)this;
+              num = 5;
+              return -1640531527 + ((title.item?.GetHashCode() ?? 0) + ((num << 6) + (num >> 2)));
+            }
+          default:
+            {
+              Children children = (Children)this;
+              num = 0;
+              return -1640531527 + ((children.item?.GetHashCode(comp) ?? 0) + ((num << 6) + (num >> 2)));
+            }
+        }
+      }
+      public sealed override int GetHashCode()
+      {
+        return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+      }
       /// <summary>
       /// Structural equality is used when the caller supplies a comparer. An object that is null or
       /// not an AvatarProps is never equal.
@@ -426,6 +533,55 @@ namespace Fable.Helpers
         }
       }
     }
+    /// <summary>
+    /// The CSS class names of an avatar's parts, one case a theme key. Two values are equal when
+    /// they are the same case and hold ordinally equal text.
+    /// </summary>
+    public abstract class AvatarTheme : IEquatable<AvatarTheme>, System.Collections.IStructuralEquatable
+    {
+      internal readonly int _tag;
+      internal AvatarTheme(int _tag) => this._tag = _tag;
+      public int Tag => _tag;
+      [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
+      public static AvatarTheme NewAvatar(string item) => new Avatar(item);
+      [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
+      public static AvatarTheme NewImage(string item) => new Image(item);
+      [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
+      public static AvatarTheme NewLetter(string item) => new Letter(item);
+      public bool Equals(AvatarTheme obj) => this != null && obj != null && _tag == obj._tag && (Tag switch
+      {
+      0 => string.Equals(((Avatar)this).item, ((Avatar)obj).item),
+      1 => string.Equals(((Image)this).item, ((Image)obj).item),
+      _ => string.Equals(((Letter)this).item, ((Letter)obj).item)
+      });
+      public sealed override bool Equals(object obj) => obj is AvatarTheme theme && Equals(theme);
+      public bool Equals(object obj, System.Collections.IEqualityComparer comp) => obj is AvatarTheme theme && Equals(theme);
+      public int GetHashCode(System.Collections.IEqualityComparer comp) => -1640531527 + ((Tag switch
+      {
+      0 => ((Avatar)this).item,
+      1 => ((Image)this).item,
+      _ => ((Letter)this).item
+      })?.GetHashCode() ?? 0) + ((_tag << 6) + (_tag >> 2));
+      public sealed override int GetHashCode() => GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+      public class Avatar : AvatarTheme
+      {
+        internal readonly string item;
+        internal Avatar(string item) : base(0) => this.item = item;
+        public string Item => item;
+      }
+      public class Image : AvatarTheme
+      {
+        internal readonly string item;
+        internal Image(string item) : base(1) => this.item = item;
+        public string Item => item;
+      }
+      public class Letter : AvatarTheme
+      {
+        internal readonly string item;
+        internal Letter(string item) : base(2) => this.item = item;
+        public string Item => item;
+      }
+    }
     [Serializable]
     [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
     [DebuggerDisplay("{__DebugDisplay(),nq}")]
@@ -442,6 +598,16 @@ namespace Fable.Helpers
       internal ButtonTheme(int _tag)
       {
         this._tag = _tag;
+      }
+      [DebuggerNonUserCode]
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      public int Tag
+      {
+        [DebuggerNonUserCode]
+        get
+        {
+          return _tag;
+        }
       }
       /// <summary>
       /// Factory methods are the public way to build a case, since the case constructors take a
@@ -493,6 +659,152 @@ namespace Fable.Helpers
         {
           return Tag == 2;
         }
+      }
+      /// <summary>
+      /// Orders by kind first (Accent, Button, Flat), then by the class name compared ordinally. A
+      /// null argument ranks below this value.
+      /// </summary>
+      public int CompareTo(ButtonTheme obj)
+      {
+        if ((object)obj == null)
+        {
+          return 1;
+        }
+        if (_tag != obj._tag)
+        {
+          return _tag - obj._tag;
+        }
+        switch (Tag)
+        {
+          case 1:
+            {
+              Button button = (Button)this;
+              Button button2 = (Button)obj;
+              return string.CompareOrdinal(button.item, button2.item);
+            }
+          case 2:
+            {
+              Flat flat = (Flat)this;
+              Flat flat2 = (Flat)obj;
+              return string.CompareOrdinal(flat.item, flat2.item);
+            }
+          default:
+            {
+              Accent accent = (Accent)this;
+              Accent accent2 = (Accent)obj;
+              return string.CompareOrdinal(accent.item, accent2.item);
+            }
+        }
+      }
+      /// <summary>
+      /// The cast throws InvalidCastException for an argument that is not a ButtonTheme.
+      /// </summary>
+      public int CompareTo(object obj)
+      {
+        return CompareTo((ButtonTheme)obj);
+      }
+      public int CompareTo(object obj, IComparer comp)
+      {
+        return CompareTo((ButtonTheme)obj);
+      }
+      /// <summary>
+      /// Equal only when both are the same kind and hold ordinally equal class names.
+      /// </summary>
+      public bool Equals(ButtonTheme obj)
+      {
+        if ((object)obj == null)
+        {
+          return false;
+        }
+        if (_tag != obj._tag)
+        {
+          return false;
+        }
+        switch (Tag)
+        {
+          case 1:
+            {
+              Button button = (Button)this;
+              Button button2 = (Button)obj;
+              return string.Equals(button.item, button2.item);
+            }
+          case 2:
+            {
+              Flat flat = (Flat)this;
+              Flat flat2 = (Flat)obj;
+              return string.Equals(flat.item, flat2.item);
+            }
+          default:
+            {
+              Accent accent = (Accent)this;
+              Accent accent2 = (Accent)obj;
+              return string.Equals(accent.item, accent2.item);
+            }
+        }
+      }
+      public sealed override bool Equals(object obj)
+      {
+        ButtonTheme buttonTheme = obj as ButtonTheme;
+        return (object)buttonTheme != null && Equals(buttonTheme);
+      }
+      public bool Equals(object obj, IEqualityComparer comp)
+      {
+        return Equals(obj);
+      }
+      public int GetHashCode(IEqualityComparer comp)
+      {
+        int num;
+        switch (Tag)
+        {
+          case 1:
+            {
+              Button button = (Button)this;
+              num = 1;
+              return -1640531527 + ((button.item?.GetHashCode() ?? 0) + ((num << 6) + (num >> 2)));
+            }
+          case 2:
+            {
+              Flat flat = (Flat)this;
+              num = 2;
+              return -1640531527 + ((flat.item?.GetHashCode() ?? 0) + ((num << 6) + (num >> 2)));
+            }
+          default:
+            {
+              Accent accent = (Accent)this;
+              num = 0;
+              return -1640531527 + ((accent.item?.GetHashCode() ?? 0) + ((num << 6) + (num >> 2)));
+            }
+        }
+      }
+      public sealed override int GetHashCode()
+      {
+        return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+      }
+      [DebuggerNonUserCode]
+      internal string __DebugDisplay()
+      {
+        return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<ButtonTheme, string>, Unit, string, string, ButtonTheme>("%+0.8A")).Invoke(this);
+      }
+      public class Accent : ButtonTheme
+      {
+        internal readonly string item;
+        internal Accent(string item) : base(0) => this.item = item;
+        [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
+        public string Item => item;
+      }
+      public class Button : ButtonTheme
+      {
+        internal readonly string item;
+        internal Button(string item) : base(1) => this.item = item;
+        [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
+        public string Item => item;
+      }
+      public class Flat : ButtonTheme
+      {
+        internal readonly string item;
+        internal Flat(string item) : base(2) => this.item = item;
+        [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
+        public string Item => item;
       }
     }
   }

@@ -8,7 +8,88 @@ using Microsoft.FSharp.Core;
 namespace Fable.Helpers {
   public static partial class ReactToolbox {
 
+    [CompilationMapping(SourceConstructFlags.SumType)]
     public abstract partial class TimePickerTheme : IEquatable<TimePickerTheme>, IStructuralEquatable, IComparable<TimePickerTheme>, IComparable, IStructuralComparable {
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal readonly int _tag;
+      [DebuggerNonUserCode] internal TimePickerTheme(int _tag) {
+        this._tag = _tag;
+      }
+      [DebuggerNonUserCode] [DebuggerBrowsable(DebuggerBrowsableState.Never)] public int Tag { [DebuggerNonUserCode] get { return _tag; }}
+      [CompilationMapping(SourceConstructFlags.UnionCase, 0)] public static TimePickerTheme NewActive(string item) {
+        return new Active(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 1)] public static TimePickerTheme NewAm(string item) {
+        return new Am(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 2)] public static TimePickerTheme NewAmFormat(string item) {
+        return new AmFormat(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 3)] public static TimePickerTheme NewAmpm(string item) {
+        return new Ampm(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 4)] public static TimePickerTheme NewButton(string item) {
+        return new Button(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 5)] public static TimePickerTheme NewClock(string item) {
+        return new Clock(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 6)] public static TimePickerTheme NewClockWrapper(string item) {
+        return new ClockWrapper(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 7)] public static TimePickerTheme NewDialog(string item) {
+        return new Dialog(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 8)] public static TimePickerTheme NewFace(string item) {
+        return new Face(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 9)] public static TimePickerTheme NewHand(string item) {
+        return new Hand(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 10)] public static TimePickerTheme NewHeader(string item) {
+        return new Header(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 11)] public static TimePickerTheme NewHours(string item) {
+        return new Hours(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 12)] public static TimePickerTheme NewHoursDisplay(string item) {
+        return new HoursDisplay(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 13)] public static TimePickerTheme NewInput(string item) {
+        return new Input(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 14)] public static TimePickerTheme NewKnob(string item) {
+        return new Knob(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 15)] public static TimePickerTheme NewMinutes(string item) {
+        return new Minutes(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 16)] public static TimePickerTheme NewMinutesDisplay(string item) {
+        return new MinutesDisplay(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 17)] public static TimePickerTheme NewNumber(string item) {
+        return new Number(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 18)] public static TimePickerTheme NewPlaceholder(string item) {
+        return new Placeholder(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 19)] public static TimePickerTheme NewPm(string item) {
+        return new Pm(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 20)] public static TimePickerTheme NewPmFormat(string item) {
+        return new PmFormat(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 21)] public static TimePickerTheme NewSeparator(string item) {
+        return new Separator(item);
+      }
+      [CompilationMapping(SourceConstructFlags.UnionCase, 22)] public static TimePickerTheme NewSmall(string item) {
+        return new Small(item);
+      }
+      /// <summary>
+      /// Gives the value in F#'s own form, such as Am "x", for the debugger display.
+      /// </summary>
+      [DebuggerNonUserCode] internal string __DebugDisplay() {
+        return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<TimePickerTheme, string>, Unit, string, string, TimePickerTheme>("%+0.8A")).Invoke(this);
+      }
       /// <summary>
       /// Two slots are equal only when they are the same case and hold the same class name. The
       /// comparison is ordinal and case-sensitive, so "Foo" and "foo" differ. Two slots of one case
@@ -229,6 +310,76 @@ namespace Fable.Helpers {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal readonly string item;
         [DebuggerNonUserCode] [CompilationMapping(SourceConstructFlags.Field, 15, 0)] public string Item { [DebuggerNonUserCode] get { return item; }}
         [DebuggerNonUserCode] internal Minutes(string item) : base(15) {
+          this.item = item;
+        }
+      }
+
+      [Serializable]
+      [DebuggerDisplay("{__DebugDisplay(),nq}")]
+      public class MinutesDisplay : TimePickerTheme {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal readonly string item;
+        [DebuggerNonUserCode] [CompilationMapping(SourceConstructFlags.Field, 16, 0)] public string Item { [DebuggerNonUserCode] get { return item; }}
+        [DebuggerNonUserCode] internal MinutesDisplay(string item) : base(16) {
+          this.item = item;
+        }
+      }
+
+      [Serializable]
+      [DebuggerDisplay("{__DebugDisplay(),nq}")]
+      public class Number : TimePickerTheme {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal readonly string item;
+        [DebuggerNonUserCode] [CompilationMapping(SourceConstructFlags.Field, 17, 0)] public string Item { [DebuggerNonUserCode] get { return item; }}
+        [DebuggerNonUserCode] internal Number(string item) : base(17) {
+          this.item = item;
+        }
+      }
+
+      [Serializable]
+      [DebuggerDisplay("{__DebugDisplay(),nq}")]
+      public class Placeholder : TimePickerTheme {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal readonly string item;
+        [DebuggerNonUserCode] [CompilationMapping(SourceConstructFlags.Field, 18, 0)] public string Item { [DebuggerNonUserCode] get { return item; }}
+        [DebuggerNonUserCode] internal Placeholder(string item) : base(18) {
+          this.item = item;
+        }
+      }
+
+      [Serializable]
+      [DebuggerDisplay("{__DebugDisplay(),nq}")]
+      public class Pm : TimePickerTheme {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal readonly string item;
+        [DebuggerNonUserCode] [CompilationMapping(SourceConstructFlags.Field, 19, 0)] public string Item { [DebuggerNonUserCode] get { return item; }}
+        [DebuggerNonUserCode] internal Pm(string item) : base(19) {
+          this.item = item;
+        }
+      }
+
+      [Serializable]
+      [DebuggerDisplay("{__DebugDisplay(),nq}")]
+      public class PmFormat : TimePickerTheme {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal readonly string item;
+        [DebuggerNonUserCode] [CompilationMapping(SourceConstructFlags.Field, 20, 0)] public string Item { [DebuggerNonUserCode] get { return item; }}
+        [DebuggerNonUserCode] internal PmFormat(string item) : base(20) {
+          this.item = item;
+        }
+      }
+
+      [Serializable]
+      [DebuggerDisplay("{__DebugDisplay(),nq}")]
+      public class Separator : TimePickerTheme {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal readonly string item;
+        [DebuggerNonUserCode] [CompilationMapping(SourceConstructFlags.Field, 21, 0)] public string Item { [DebuggerNonUserCode] get { return item; }}
+        [DebuggerNonUserCode] internal Separator(string item) : base(21) {
+          this.item = item;
+        }
+      }
+
+      [Serializable]
+      [DebuggerDisplay("{__DebugDisplay(),nq}")]
+      public class Small : TimePickerTheme {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal readonly string item;
+        [DebuggerNonUserCode] [CompilationMapping(SourceConstructFlags.Field, 22, 0)] public string Item { [DebuggerNonUserCode] get { return item; }}
+        [DebuggerNonUserCode] internal Small(string item) : base(22) {
           this.item = item;
         }
       }
