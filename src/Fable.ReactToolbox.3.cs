@@ -948,6 +948,7 @@ namespace Fable.Helpers
         /// The CSS class names of a progress bar's parts, one case a theme key. Values order by case, then
         /// by their text compared ordinally; they are equal when both agree.
         /// </summary>
+        [CompilationMapping(SourceConstructFlags.SumType)]
         public abstract class ProgressBarTheme : IEquatable<ProgressBarTheme>, System.Collections.IStructuralEquatable, System.Collections.IStructuralComparable
         {
             internal readonly int _tag;
@@ -1013,48 +1014,56 @@ namespace Fable.Helpers
             {
                 internal readonly string item;
                 internal Buffer(string item) : base(0) => this.item = item;
+                [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
                 public string Item => item;
             }
             public class Circle : ProgressBarTheme
             {
                 internal readonly string item;
                 internal Circle(string item) : base(1) => this.item = item;
+                [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
                 public string Item => item;
             }
             public class Circular : ProgressBarTheme
             {
                 internal readonly string item;
                 internal Circular(string item) : base(2) => this.item = item;
+                [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
                 public string Item => item;
             }
             public class Indeterminate : ProgressBarTheme
             {
                 internal readonly string item;
                 internal Indeterminate(string item) : base(3) => this.item = item;
+                [CompilationMapping(SourceConstructFlags.Field, 3, 0)]
                 public string Item => item;
             }
             public class Linear : ProgressBarTheme
             {
                 internal readonly string item;
                 internal Linear(string item) : base(4) => this.item = item;
+                [CompilationMapping(SourceConstructFlags.Field, 4, 0)]
                 public string Item => item;
             }
             public class Multicolor : ProgressBarTheme
             {
                 internal readonly string item;
                 internal Multicolor(string item) : base(5) => this.item = item;
+                [CompilationMapping(SourceConstructFlags.Field, 5, 0)]
                 public string Item => item;
             }
             public class Path : ProgressBarTheme
             {
                 internal readonly string item;
                 internal Path(string item) : base(6) => this.item = item;
+                [CompilationMapping(SourceConstructFlags.Field, 6, 0)]
                 public string Item => item;
             }
             public class Value : ProgressBarTheme
             {
                 internal readonly string item;
                 internal Value(string item) : base(7) => this.item = item;
+                [CompilationMapping(SourceConstructFlags.Field, 7, 0)]
                 public string Item => item;
             }
         }

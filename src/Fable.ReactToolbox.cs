@@ -537,6 +537,7 @@ namespace Fable.Helpers
     /// The CSS class names of an avatar's parts, one case a theme key. Two values are equal when
     /// they are the same case and hold ordinally equal text.
     /// </summary>
+    [CompilationMapping(SourceConstructFlags.SumType)]
     public abstract class AvatarTheme : IEquatable<AvatarTheme>, System.Collections.IStructuralEquatable
     {
       internal readonly int _tag;
@@ -567,18 +568,21 @@ namespace Fable.Helpers
       {
         internal readonly string item;
         internal Avatar(string item) : base(0) => this.item = item;
+        [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
         public string Item => item;
       }
       public class Image : AvatarTheme
       {
         internal readonly string item;
         internal Image(string item) : base(1) => this.item = item;
+        [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
         public string Item => item;
       }
       public class Letter : AvatarTheme
       {
         internal readonly string item;
         internal Letter(string item) : base(2) => this.item = item;
+        [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
         public string Item => item;
       }
     }

@@ -168,7 +168,7 @@ namespace Fable.Helpers {
         [DebuggerNonUserCode] [CompilationMapping(SourceConstructFlags.Field, 1, 0)] public string Item { [DebuggerNonUserCode] get { return item; }}
         /// <summary>
         /// Tag 1 pairs with the Am arm in Equals and with the mapping above. The same pairing holds
-        /// for every case below, up to Minutes at 15.
+        /// for every case below, up to Small at 22.
         /// </summary>
         [DebuggerNonUserCode] internal Am(string item) : base(1) {
           this.item = item;

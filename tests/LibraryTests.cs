@@ -29,6 +29,8 @@ public class LibraryTests
             (ButtonTheme.NewFlat("flat"), "Flat \"flat\""),
             (ProgressBarProps.NewValue(0.5), "Value 0.5"),
             (TimePickerTheme.NewSmall("small"), "Small \"small\""),
+            (ProgressBarProps.NewTheme(ProgressBarTheme.NewPath("p")), "Theme (Path \"p\")"),
+            (AvatarProps.NewTheme(AvatarTheme.NewLetter("l")), "Theme (Letter \"l\")"),
         };
         foreach (var (value, display) in expected)
         {
