@@ -152,7 +152,7 @@ namespace Fable.Helpers
             }
             
             /// <summary>
-            /// A null argument passes through the cast and compares as greater than this. An
+            /// A null argument passes through the cast and ranks below this value. An
             /// argument of any other type makes the cast throw InvalidCastException.
             /// </summary>
             public int CompareTo(object obj)
