@@ -191,7 +191,7 @@ namespace Fable.Helpers
       /// </summary>
       public bool Equals(AvatarProps obj)
       {
-        if ((object)obj == null)
+        if (obj == null)
         {
           return false;
         }
@@ -246,7 +246,7 @@ namespace Fable.Helpers
       public sealed override bool Equals(object obj)
       {
         AvatarProps avatarProps = obj as AvatarProps;
-        return (object)avatarProps != null && Equals(avatarProps);
+        return avatarProps != null && Equals(avatarProps);
       }
       [Serializable]
       [SpecialName]
@@ -670,7 +670,7 @@ namespace Fable.Helpers
       /// </summary>
       public int CompareTo(ButtonTheme obj)
       {
-        if ((object)obj == null)
+        if (obj == null)
         {
           return 1;
         }
@@ -716,7 +716,7 @@ namespace Fable.Helpers
       /// </summary>
       public bool Equals(ButtonTheme obj)
       {
-        if ((object)obj == null)
+        if (obj == null)
         {
           return false;
         }
@@ -749,7 +749,7 @@ namespace Fable.Helpers
       public sealed override bool Equals(object obj)
       {
         ButtonTheme buttonTheme = obj as ButtonTheme;
-        return (object)buttonTheme != null && Equals(buttonTheme);
+        return buttonTheme != null && Equals(buttonTheme);
       }
       public bool Equals(object obj, IEqualityComparer comp)
       {

@@ -84,7 +84,7 @@ namespace Fable.Helpers
             {
                 if (this == null)
                 {
-                    return (object) obj == null ? 0 : -1;
+                    return obj == null ? 0 : -1;
                 }
                 if (obj == null)
                 {
@@ -197,9 +197,9 @@ namespace Fable.Helpers
                 ReactToolbox.ProgressBarProps obj2 = (ReactToolbox.ProgressBarProps)obj;
                 if (this == null)
                 {
-                    return (obj as ReactToolbox.ProgressBarProps) == null ? 0 : -1;
+                    return obj2 == null ? 0 : -1;
                 }
-                if ((ReactToolbox.ProgressBarProps)obj == null)
+                if (obj2 == null)
                 {
                     return 1;
                 }

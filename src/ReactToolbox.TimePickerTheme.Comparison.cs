@@ -32,8 +32,8 @@ namespace Fable.Helpers
                   {
                     // These casts depend on the equal-tag test above: both sides must be the same
                     // case before obj can be read as that case.
-                    TimePickerTheme.Active active = (TimePickerTheme.Active)(object)this;
-                    TimePickerTheme.Active other = (TimePickerTheme.Active)(object)obj;
+                    TimePickerTheme.Active active = (TimePickerTheme.Active)this;
+                    TimePickerTheme.Active other = (TimePickerTheme.Active)obj;
                     // Ordinal comparison ranks UTF-16 code units, ignoring culture and case rules,
                     // so "B" (66) sorts before "a" (97). A null item sorts before any non-null
                     // item, and two null items are equal.
@@ -42,155 +42,155 @@ namespace Fable.Helpers
                   }
                 case 1:
                   {
-                    TimePickerTheme.Am am = (TimePickerTheme.Am)(object)this;
-                    TimePickerTheme.Am other = (TimePickerTheme.Am)(object)obj;
+                    TimePickerTheme.Am am = (TimePickerTheme.Am)this;
+                    TimePickerTheme.Am other = (TimePickerTheme.Am)obj;
                     result = string.CompareOrdinal(am.item, other.item);
                     break;
                   }
                 case 2:
                   {
-                    TimePickerTheme.AmFormat amFormat = (TimePickerTheme.AmFormat)(object)this;
-                    TimePickerTheme.AmFormat other = (TimePickerTheme.AmFormat)(object)obj;
+                    TimePickerTheme.AmFormat amFormat = (TimePickerTheme.AmFormat)this;
+                    TimePickerTheme.AmFormat other = (TimePickerTheme.AmFormat)obj;
                     result = string.CompareOrdinal(amFormat.item, other.item);
                     break;
                   }
                 case 3:
                   {
-                    TimePickerTheme.Ampm ampm = (TimePickerTheme.Ampm)(object)this;
-                    TimePickerTheme.Ampm other = (TimePickerTheme.Ampm)(object)obj;
+                    TimePickerTheme.Ampm ampm = (TimePickerTheme.Ampm)this;
+                    TimePickerTheme.Ampm other = (TimePickerTheme.Ampm)obj;
                     result = string.CompareOrdinal(ampm.item, other.item);
                     break;
                   }
                 case 4:
                   {
-                    TimePickerTheme.Button button = (TimePickerTheme.Button)(object)this;
-                    TimePickerTheme.Button other = (TimePickerTheme.Button)(object)obj;
+                    TimePickerTheme.Button button = (TimePickerTheme.Button)this;
+                    TimePickerTheme.Button other = (TimePickerTheme.Button)obj;
                     result = string.CompareOrdinal(button.item, other.item);
                     break;
                   }
                 case 5:
                   {
-                    TimePickerTheme.Clock clock = (TimePickerTheme.Clock)(object)this;
-                    TimePickerTheme.Clock other = (TimePickerTheme.Clock)(object)obj;
+                    TimePickerTheme.Clock clock = (TimePickerTheme.Clock)this;
+                    TimePickerTheme.Clock other = (TimePickerTheme.Clock)obj;
                     result = string.CompareOrdinal(clock.item, other.item);
                     break;
                   }
                 case 6:
                   {
-                    TimePickerTheme.ClockWrapper clockWrapper = (TimePickerTheme.ClockWrapper)(object)this;
-                    TimePickerTheme.ClockWrapper other = (TimePickerTheme.ClockWrapper)(object)obj;
+                    TimePickerTheme.ClockWrapper clockWrapper = (TimePickerTheme.ClockWrapper)this;
+                    TimePickerTheme.ClockWrapper other = (TimePickerTheme.ClockWrapper)obj;
                     result = string.CompareOrdinal(clockWrapper.item, other.item);
                     break;
                   }
                 case 7:
                   {
-                    TimePickerTheme.Dialog dialog = (TimePickerTheme.Dialog)(object)this;
-                    TimePickerTheme.Dialog other = (TimePickerTheme.Dialog)(object)obj;
+                    TimePickerTheme.Dialog dialog = (TimePickerTheme.Dialog)this;
+                    TimePickerTheme.Dialog other = (TimePickerTheme.Dialog)obj;
                     result = string.CompareOrdinal(dialog.item, other.item);
                     break;
                   }
                 case 8:
                   {
-                    TimePickerTheme.Face face = (TimePickerTheme.Face)(object)this;
-                    TimePickerTheme.Face other = (TimePickerTheme.Face)(object)obj;
+                    TimePickerTheme.Face face = (TimePickerTheme.Face)this;
+                    TimePickerTheme.Face other = (TimePickerTheme.Face)obj;
                     result = string.CompareOrdinal(face.item, other.item);
                     break;
                   }
                 case 9:
                   {
-                    TimePickerTheme.Hand hand = (TimePickerTheme.Hand)(object)this;
-                    TimePickerTheme.Hand other = (TimePickerTheme.Hand)(object)obj;
+                    TimePickerTheme.Hand hand = (TimePickerTheme.Hand)this;
+                    TimePickerTheme.Hand other = (TimePickerTheme.Hand)obj;
                     result = string.CompareOrdinal(hand.item, other.item);
                     break;
                   }
                 case 10:
                   {
-                    TimePickerTheme.Header header = (TimePickerTheme.Header)(object)this;
-                    TimePickerTheme.Header other = (TimePickerTheme.Header)(object)obj;
+                    TimePickerTheme.Header header = (TimePickerTheme.Header)this;
+                    TimePickerTheme.Header other = (TimePickerTheme.Header)obj;
                     result = string.CompareOrdinal(header.item, other.item);
                     break;
                   }
                 case 11:
                   {
-                    TimePickerTheme.Hours hours = (TimePickerTheme.Hours)(object)this;
-                    TimePickerTheme.Hours other = (TimePickerTheme.Hours)(object)obj;
+                    TimePickerTheme.Hours hours = (TimePickerTheme.Hours)this;
+                    TimePickerTheme.Hours other = (TimePickerTheme.Hours)obj;
                     result = string.CompareOrdinal(hours.item, other.item);
                     break;
                   }
                 case 12:
                   {
-                    TimePickerTheme.HoursDisplay hoursDisplay = (TimePickerTheme.HoursDisplay)(object)this;
-                    TimePickerTheme.HoursDisplay other = (TimePickerTheme.HoursDisplay)(object)obj;
+                    TimePickerTheme.HoursDisplay hoursDisplay = (TimePickerTheme.HoursDisplay)this;
+                    TimePickerTheme.HoursDisplay other = (TimePickerTheme.HoursDisplay)obj;
                     result = string.CompareOrdinal(hoursDisplay.item, other.item);
                     break;
                   }
                 case 13:
                   {
-                    TimePickerTheme.Input input = (TimePickerTheme.Input)(object)this;
-                    TimePickerTheme.Input other = (TimePickerTheme.Input)(object)obj;
+                    TimePickerTheme.Input input = (TimePickerTheme.Input)this;
+                    TimePickerTheme.Input other = (TimePickerTheme.Input)obj;
                     result = string.CompareOrdinal(input.item, other.item);
                     break;
                   }
                 case 14:
                   {
-                    TimePickerTheme.Knob knob = (TimePickerTheme.Knob)(object)this;
-                    TimePickerTheme.Knob other = (TimePickerTheme.Knob)(object)obj;
+                    TimePickerTheme.Knob knob = (TimePickerTheme.Knob)this;
+                    TimePickerTheme.Knob other = (TimePickerTheme.Knob)obj;
                     result = string.CompareOrdinal(knob.item, other.item);
                     break;
                   }
                 case 15:
                   {
-                    TimePickerTheme.Minutes minutes = (TimePickerTheme.Minutes)(object)this;
-                    TimePickerTheme.Minutes other = (TimePickerTheme.Minutes)(object)obj;
+                    TimePickerTheme.Minutes minutes = (TimePickerTheme.Minutes)this;
+                    TimePickerTheme.Minutes other = (TimePickerTheme.Minutes)obj;
                     result = string.CompareOrdinal(minutes.item, other.item);
                     break;
                   }
                 case 16:
                   {
-                    TimePickerTheme.MinutesDisplay minutesDisplay = (TimePickerTheme.MinutesDisplay)(object)this;
-                    TimePickerTheme.MinutesDisplay other = (TimePickerTheme.MinutesDisplay)(object)obj;
+                    TimePickerTheme.MinutesDisplay minutesDisplay = (TimePickerTheme.MinutesDisplay)this;
+                    TimePickerTheme.MinutesDisplay other = (TimePickerTheme.MinutesDisplay)obj;
                     result = string.CompareOrdinal(minutesDisplay.item, other.item);
                     break;
                   }
                 case 17:
                   {
-                    TimePickerTheme.Number number = (TimePickerTheme.Number)(object)this;
-                    TimePickerTheme.Number other = (TimePickerTheme.Number)(object)obj;
+                    TimePickerTheme.Number number = (TimePickerTheme.Number)this;
+                    TimePickerTheme.Number other = (TimePickerTheme.Number)obj;
                     result = string.CompareOrdinal(number.item, other.item);
                     break;
                   }
                 case 18:
                   {
-                    TimePickerTheme.Placeholder placeholder = (TimePickerTheme.Placeholder)(object)this;
-                    TimePickerTheme.Placeholder other = (TimePickerTheme.Placeholder)(object)obj;
+                    TimePickerTheme.Placeholder placeholder = (TimePickerTheme.Placeholder)this;
+                    TimePickerTheme.Placeholder other = (TimePickerTheme.Placeholder)obj;
                     result = string.CompareOrdinal(placeholder.item, other.item);
                     break;
                   }
                 case 19:
                   {
-                    TimePickerTheme.Pm pm = (TimePickerTheme.Pm)(object)this;
-                    TimePickerTheme.Pm other = (TimePickerTheme.Pm)(object)obj;
+                    TimePickerTheme.Pm pm = (TimePickerTheme.Pm)this;
+                    TimePickerTheme.Pm other = (TimePickerTheme.Pm)obj;
                     result = string.CompareOrdinal(pm.item, other.item);
                     break;
                   }
                 case 20:
                   {
-                    TimePickerTheme.PmFormat pmFormat = (TimePickerTheme.PmFormat)(object)this;
-                    TimePickerTheme.PmFormat other = (TimePickerTheme.PmFormat)(object)obj;
+                    TimePickerTheme.PmFormat pmFormat = (TimePickerTheme.PmFormat)this;
+                    TimePickerTheme.PmFormat other = (TimePickerTheme.PmFormat)obj;
                     result = string.CompareOrdinal(pmFormat.item, other.item);
                     break;
                   }
                 case 21:
                   {
-                    TimePickerTheme.Separator separator = (TimePickerTheme.Separator)(object)this;
-                    TimePickerTheme.Separator other = (TimePickerTheme.Separator)(object)obj;
+                    TimePickerTheme.Separator separator = (TimePickerTheme.Separator)this;
+                    TimePickerTheme.Separator other = (TimePickerTheme.Separator)obj;
                     result = string.CompareOrdinal(separator.item, other.item);
                     break;
                   }
                 case 22:
                   {
-                    TimePickerTheme.Small small = (TimePickerTheme.Small)(object)this;
-                    TimePickerTheme.Small other = (TimePickerTheme.Small)(object)obj;
+                    TimePickerTheme.Small small = (TimePickerTheme.Small)this;
+                    TimePickerTheme.Small other = (TimePickerTheme.Small)obj;
                     result = string.CompareOrdinal(small.item, other.item);
                     break;
                   }
@@ -246,7 +246,7 @@ namespace Fable.Helpers
         int result;
         if (this != null)
         {
-          if ((TimePickerTheme)obj != null)
+          if (timePickerTheme != null)
           {
             int thisTag = this._tag;
             int objTag = timePickerTheme._tag;
@@ -259,8 +259,8 @@ namespace Fable.Helpers
                 // the instance is an Active.
                 default:
                   {
-                    TimePickerTheme.Active active = (TimePickerTheme.Active)(object)this;
-                    TimePickerTheme.Active other = (TimePickerTheme.Active)(object)timePickerTheme;
+                    TimePickerTheme.Active active = (TimePickerTheme.Active)this;
+                    TimePickerTheme.Active other = (TimePickerTheme.Active)timePickerTheme;
                     // Same ordinal rule as the typed overload. Text is compared only after the
                     // kinds match.
                     result = string.CompareOrdinal(active.item, other.item);
@@ -268,155 +268,155 @@ namespace Fable.Helpers
                   }
                 case 1:
                   {
-                    TimePickerTheme.Am am = (TimePickerTheme.Am)(object)this;
-                    TimePickerTheme.Am other = (TimePickerTheme.Am)(object)timePickerTheme;
+                    TimePickerTheme.Am am = (TimePickerTheme.Am)this;
+                    TimePickerTheme.Am other = (TimePickerTheme.Am)timePickerTheme;
                     result = string.CompareOrdinal(am.item, other.item);
                     break;
                   }
                 case 2:
                   {
-                    TimePickerTheme.AmFormat amFormat = (TimePickerTheme.AmFormat)(object)this;
-                    TimePickerTheme.AmFormat other = (TimePickerTheme.AmFormat)(object)timePickerTheme;
+                    TimePickerTheme.AmFormat amFormat = (TimePickerTheme.AmFormat)this;
+                    TimePickerTheme.AmFormat other = (TimePickerTheme.AmFormat)timePickerTheme;
                     result = string.CompareOrdinal(amFormat.item, other.item);
                     break;
                   }
                 case 3:
                   {
-                    TimePickerTheme.Ampm ampm = (TimePickerTheme.Ampm)(object)this;
-                    TimePickerTheme.Ampm other = (TimePickerTheme.Ampm)(object)timePickerTheme;
+                    TimePickerTheme.Ampm ampm = (TimePickerTheme.Ampm)this;
+                    TimePickerTheme.Ampm other = (TimePickerTheme.Ampm)timePickerTheme;
                     result = string.CompareOrdinal(ampm.item, other.item);
                     break;
                   }
                 case 4:
                   {
-                    TimePickerTheme.Button button = (TimePickerTheme.Button)(object)this;
-                    TimePickerTheme.Button other = (TimePickerTheme.Button)(object)timePickerTheme;
+                    TimePickerTheme.Button button = (TimePickerTheme.Button)this;
+                    TimePickerTheme.Button other = (TimePickerTheme.Button)timePickerTheme;
                     result = string.CompareOrdinal(button.item, other.item);
                     break;
                   }
                 case 5:
                   {
-                    TimePickerTheme.Clock clock = (TimePickerTheme.Clock)(object)this;
-                    TimePickerTheme.Clock other = (TimePickerTheme.Clock)(object)timePickerTheme;
+                    TimePickerTheme.Clock clock = (TimePickerTheme.Clock)this;
+                    TimePickerTheme.Clock other = (TimePickerTheme.Clock)timePickerTheme;
                     result = string.CompareOrdinal(clock.item, other.item);
                     break;
                   }
                 case 6:
                   {
-                    TimePickerTheme.ClockWrapper clockWrapper = (TimePickerTheme.ClockWrapper)(object)this;
-                    TimePickerTheme.ClockWrapper other = (TimePickerTheme.ClockWrapper)(object)timePickerTheme;
+                    TimePickerTheme.ClockWrapper clockWrapper = (TimePickerTheme.ClockWrapper)this;
+                    TimePickerTheme.ClockWrapper other = (TimePickerTheme.ClockWrapper)timePickerTheme;
                     result = string.CompareOrdinal(clockWrapper.item, other.item);
                     break;
                   }
                 case 7:
                   {
-                    TimePickerTheme.Dialog dialog = (TimePickerTheme.Dialog)(object)this;
-                    TimePickerTheme.Dialog other = (TimePickerTheme.Dialog)(object)timePickerTheme;
+                    TimePickerTheme.Dialog dialog = (TimePickerTheme.Dialog)this;
+                    TimePickerTheme.Dialog other = (TimePickerTheme.Dialog)timePickerTheme;
                     result = string.CompareOrdinal(dialog.item, other.item);
                     break;
                   }
                 case 8:
                   {
-                    TimePickerTheme.Face face = (TimePickerTheme.Face)(object)this;
-                    TimePickerTheme.Face other = (TimePickerTheme.Face)(object)timePickerTheme;
+                    TimePickerTheme.Face face = (TimePickerTheme.Face)this;
+                    TimePickerTheme.Face other = (TimePickerTheme.Face)timePickerTheme;
                     result = string.CompareOrdinal(face.item, other.item);
                     break;
                   }
                 case 9:
                   {
-                    TimePickerTheme.Hand hand = (TimePickerTheme.Hand)(object)this;
-                    TimePickerTheme.Hand other = (TimePickerTheme.Hand)(object)timePickerTheme;
+                    TimePickerTheme.Hand hand = (TimePickerTheme.Hand)this;
+                    TimePickerTheme.Hand other = (TimePickerTheme.Hand)timePickerTheme;
                     result = string.CompareOrdinal(hand.item, other.item);
                     break;
                   }
                 case 10:
                   {
-                    TimePickerTheme.Header header = (TimePickerTheme.Header)(object)this;
-                    TimePickerTheme.Header other = (TimePickerTheme.Header)(object)timePickerTheme;
+                    TimePickerTheme.Header header = (TimePickerTheme.Header)this;
+                    TimePickerTheme.Header other = (TimePickerTheme.Header)timePickerTheme;
                     result = string.CompareOrdinal(header.item, other.item);
                     break;
                   }
                 case 11:
                   {
-                    TimePickerTheme.Hours hours = (TimePickerTheme.Hours)(object)this;
-                    TimePickerTheme.Hours other = (TimePickerTheme.Hours)(object)timePickerTheme;
+                    TimePickerTheme.Hours hours = (TimePickerTheme.Hours)this;
+                    TimePickerTheme.Hours other = (TimePickerTheme.Hours)timePickerTheme;
                     result = string.CompareOrdinal(hours.item, other.item);
                     break;
                   }
                 case 12:
                   {
-                    TimePickerTheme.HoursDisplay hoursDisplay = (TimePickerTheme.HoursDisplay)(object)this;
-                    TimePickerTheme.HoursDisplay other = (TimePickerTheme.HoursDisplay)(object)timePickerTheme;
+                    TimePickerTheme.HoursDisplay hoursDisplay = (TimePickerTheme.HoursDisplay)this;
+                    TimePickerTheme.HoursDisplay other = (TimePickerTheme.HoursDisplay)timePickerTheme;
                     result = string.CompareOrdinal(hoursDisplay.item, other.item);
                     break;
                   }
                 case 13:
                   {
-                    TimePickerTheme.Input input = (TimePickerTheme.Input)(object)this;
-                    TimePickerTheme.Input other = (TimePickerTheme.Input)(object)timePickerTheme;
+                    TimePickerTheme.Input input = (TimePickerTheme.Input)this;
+                    TimePickerTheme.Input other = (TimePickerTheme.Input)timePickerTheme;
                     result = string.CompareOrdinal(input.item, other.item);
                     break;
                   }
                 case 14:
                   {
-                    TimePickerTheme.Knob knob = (TimePickerTheme.Knob)(object)this;
-                    TimePickerTheme.Knob other = (TimePickerTheme.Knob)(object)timePickerTheme;
+                    TimePickerTheme.Knob knob = (TimePickerTheme.Knob)this;
+                    TimePickerTheme.Knob other = (TimePickerTheme.Knob)timePickerTheme;
                     result = string.CompareOrdinal(knob.item, other.item);
                     break;
                   }
                 case 15:
                   {
-                    TimePickerTheme.Minutes minutes = (TimePickerTheme.Minutes)(object)this;
-                    TimePickerTheme.Minutes other = (TimePickerTheme.Minutes)(object)timePickerTheme;
+                    TimePickerTheme.Minutes minutes = (TimePickerTheme.Minutes)this;
+                    TimePickerTheme.Minutes other = (TimePickerTheme.Minutes)timePickerTheme;
                     result = string.CompareOrdinal(minutes.item, other.item);
                     break;
                   }
                 case 16:
                   {
-                    TimePickerTheme.MinutesDisplay minutesDisplay = (TimePickerTheme.MinutesDisplay)(object)this;
-                    TimePickerTheme.MinutesDisplay other = (TimePickerTheme.MinutesDisplay)(object)timePickerTheme;
+                    TimePickerTheme.MinutesDisplay minutesDisplay = (TimePickerTheme.MinutesDisplay)this;
+                    TimePickerTheme.MinutesDisplay other = (TimePickerTheme.MinutesDisplay)timePickerTheme;
                     result = string.CompareOrdinal(minutesDisplay.item, other.item);
                     break;
                   }
                 case 17:
                   {
-                    TimePickerTheme.Number number = (TimePickerTheme.Number)(object)this;
-                    TimePickerTheme.Number other = (TimePickerTheme.Number)(object)timePickerTheme;
+                    TimePickerTheme.Number number = (TimePickerTheme.Number)this;
+                    TimePickerTheme.Number other = (TimePickerTheme.Number)timePickerTheme;
                     result = string.CompareOrdinal(number.item, other.item);
                     break;
                   }
                 case 18:
                   {
-                    TimePickerTheme.Placeholder placeholder = (TimePickerTheme.Placeholder)(object)this;
-                    TimePickerTheme.Placeholder other = (TimePickerTheme.Placeholder)(object)timePickerTheme;
+                    TimePickerTheme.Placeholder placeholder = (TimePickerTheme.Placeholder)this;
+                    TimePickerTheme.Placeholder other = (TimePickerTheme.Placeholder)timePickerTheme;
                     result = string.CompareOrdinal(placeholder.item, other.item);
                     break;
                   }
                 case 19:
                   {
-                    TimePickerTheme.Pm pm = (TimePickerTheme.Pm)(object)this;
-                    TimePickerTheme.Pm other = (TimePickerTheme.Pm)(object)timePickerTheme;
+                    TimePickerTheme.Pm pm = (TimePickerTheme.Pm)this;
+                    TimePickerTheme.Pm other = (TimePickerTheme.Pm)timePickerTheme;
                     result = string.CompareOrdinal(pm.item, other.item);
                     break;
                   }
                 case 20:
                   {
-                    TimePickerTheme.PmFormat pmFormat = (TimePickerTheme.PmFormat)(object)this;
-                    TimePickerTheme.PmFormat other = (TimePickerTheme.PmFormat)(object)timePickerTheme;
+                    TimePickerTheme.PmFormat pmFormat = (TimePickerTheme.PmFormat)this;
+                    TimePickerTheme.PmFormat other = (TimePickerTheme.PmFormat)timePickerTheme;
                     result = string.CompareOrdinal(pmFormat.item, other.item);
                     break;
                   }
                 case 21:
                   {
-                    TimePickerTheme.Separator separator = (TimePickerTheme.Separator)(object)this;
-                    TimePickerTheme.Separator other = (TimePickerTheme.Separator)(object)timePickerTheme;
+                    TimePickerTheme.Separator separator = (TimePickerTheme.Separator)this;
+                    TimePickerTheme.Separator other = (TimePickerTheme.Separator)timePickerTheme;
                     result = string.CompareOrdinal(separator.item, other.item);
                     break;
                   }
                 case 22:
                   {
-                    TimePickerTheme.Small small = (TimePickerTheme.Small)(object)this;
-                    TimePickerTheme.Small other = (TimePickerTheme.Small)(object)timePickerTheme;
+                    TimePickerTheme.Small small = (TimePickerTheme.Small)this;
+                    TimePickerTheme.Small other = (TimePickerTheme.Small)timePickerTheme;
                     result = string.CompareOrdinal(small.item, other.item);
                     break;
                   }
@@ -435,7 +435,7 @@ namespace Fable.Helpers
             result = 1;
           }
         }
-        else if ((TimePickerTheme)obj != null)
+        else if (timePickerTheme != null)
         {
           // Keeps the sign the reverse of the branch above when the operands are swapped.
           result = -1;
