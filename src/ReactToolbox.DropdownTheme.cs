@@ -305,10 +305,8 @@ namespace Fable.Helpers
                 {
                     if (obj is ReactToolbox.DropdownTheme objVal)
                     {
-                        var objValTag = objVal._tag;
-                        var num = _tag;
                         // Different cases are never equal, even when they hold the same text.
-                        if (num != objValTag)
+                        if (_tag != objVal._tag)
                         {
                             return false;
                         }
@@ -365,11 +363,9 @@ namespace Fable.Helpers
                 {
                     if (obj != null)
                     {
-                        var objTag = obj._tag;
-                        var num = _tag;
                         // Different cases are unequal regardless of text. Only equal tags reach
                         // the text comparison.
-                        if (num != objTag)
+                        if (_tag != obj._tag)
                         {
                             return false;
                         }

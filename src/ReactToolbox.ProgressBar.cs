@@ -104,30 +104,27 @@ namespace Fable.Helpers
                             ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) obj;
                             // The comparer is consulted only when none of <, > and == holds, which
                             // happens only when at least one value is NaN.
-                            global::System.Collections.IComparer genericComparer = LanguagePrimitives.GenericComparer;
                             double item = buffer.item;
                             double num3 = buffer2.item;
                             // Ordinary doubles are settled by the three operators; NaN on either
                             // side falls through to the comparer, which then decides its position.
-                            return (item < num3 ? (-1) : (item > num3 ? 1 : (item == num3 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(genericComparer, item, num3))));
+                            return (item < num3 ? (-1) : (item > num3 ? 1 : (item == num3 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, item, num3))));
                         }
                         case 1:
                         {
                             ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
                             ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) obj;
-                            global::System.Collections.IComparer genericComparer2 = LanguagePrimitives.GenericComparer;
                             double num4 = max.item;
                             double num5 = max2.item;
-                            return (num4 < num5 ? (-1) : (num4 > num5 ? 1 : (num4 == num5 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(genericComparer2, num4, num5))));
+                            return (num4 < num5 ? (-1) : (num4 > num5 ? 1 : (num4 == num5 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, num4, num5))));
                         }
                         case 2:
                         {
                             ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
                             ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) obj;
-                            global::System.Collections.IComparer genericComparer3 = LanguagePrimitives.GenericComparer;
                             double num6 = min.item;
                             double num7 = min2.item;
-                            return (num6 < num7 ? (-1) : (num6 > num7 ? 1 : (num6 == num7 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(genericComparer3, num6, num7))));
+                            return (num6 < num7 ? (-1) : (num6 > num7 ? 1 : (num6 == num7 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, num6, num7))));
                         }
                         case 3:
                         {
@@ -150,12 +147,9 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Theme theme = (ReactToolbox.ProgressBarProps.Theme) this;
                             ReactToolbox.ProgressBarProps.Theme theme2 = (ReactToolbox.ProgressBarProps.Theme) obj;
-                            global::System.Collections.IComparer genericComparer6 = LanguagePrimitives.GenericComparer;
-                            ReactToolbox.ProgressBarTheme item3 = theme.item;
-                            ReactToolbox.ProgressBarTheme item4 = theme2.item;
                             // Theme order is whatever ProgressBarTheme.CompareTo gives with the
                             // same comparer.
-                            return item3.CompareTo(item4, genericComparer6);
+                            return theme.item.CompareTo(theme2.item, LanguagePrimitives.GenericComparer);
                         }
                         case 6:
                         {
@@ -167,10 +161,9 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
                             ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) obj;
-                            global::System.Collections.IComparer genericComparer8 = LanguagePrimitives.GenericComparer;
                             double item5 = value.item;
                             double num8 = value2.item;
-                            return (item5 < num8 ? (-1) : (item5 > num8 ? 1 : (item5 == num8 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(genericComparer8, item5, num8))));
+                            return (item5 < num8 ? (-1) : (item5 > num8 ? 1 : (item5 == num8 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, item5, num8))));
                         }
                     }
                     // Reached only for a tag outside the eight cases, which then compares equal.
@@ -213,29 +206,26 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Buffer buffer = (ReactToolbox.ProgressBarProps.Buffer) this;
                             ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) obj2;
-                            global::System.Collections.IComparer comparer = comp;
                             double item = buffer.item;
                             double num3 = buffer2.item;
                             // Only NaN cases reach the supplied comparer. Finite values ignore it.
-                            return (item < num3 ? (-1) : (item > num3 ? 1 : (item == num3 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comparer, item, num3))));
+                            return (item < num3 ? (-1) : (item > num3 ? 1 : (item == num3 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, item, num3))));
                         }
                         case 1:
                         {
                             ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
                             ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) obj2;
-                            global::System.Collections.IComparer comparer2 = comp;
                             double num4 = max.item;
                             double num5 = max2.item;
-                            return (num4 < num5 ? (-1) : (num4 > num5 ? 1 : (num4 == num5 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comparer2, num4, num5))));
+                            return (num4 < num5 ? (-1) : (num4 > num5 ? 1 : (num4 == num5 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, num4, num5))));
                         }
                         case 2:
                         {
                             ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
                             ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) obj2;
-                            global::System.Collections.IComparer comparer3 = comp;
                             double num6 = min.item;
                             double num7 = min2.item;
-                            return (num6 < num7 ? (-1) : (num6 > num7 ? 1 : (num6 == num7 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comparer3, num6, num7))));
+                            return (num6 < num7 ? (-1) : (num6 > num7 ? 1 : (num6 == num7 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, num6, num7))));
                         }
                         case 3:
                         {
@@ -255,10 +245,7 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Theme theme = (ReactToolbox.ProgressBarProps.Theme) this;
                             ReactToolbox.ProgressBarProps.Theme theme2 = (ReactToolbox.ProgressBarProps.Theme) obj2;
-                            global::System.Collections.IComparer comparer6 = comp;
-                            ReactToolbox.ProgressBarTheme item3 = theme.item;
-                            ReactToolbox.ProgressBarTheme item4 = theme2.item;
-                            return item3.CompareTo(item4, comparer6);
+                            return theme.item.CompareTo(theme2.item, comp);
                         }
                         case 6:
                         {
@@ -270,10 +257,9 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
                             ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) obj2;
-                            global::System.Collections.IComparer comparer8 = comp;
                             double item5 = value.item;
                             double num8 = value2.item;
-                            return (item5 < num8 ? (-1) : (item5 > num8 ? 1 : (item5 == num8 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comparer8, item5, num8))));
+                            return (item5 < num8 ? (-1) : (item5 > num8 ? 1 : (item5 == num8 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, item5, num8))));
                         }
                     }
                     return 0;
@@ -299,22 +285,19 @@ namespace Fable.Helpers
                             // Mixing step: the constant plus the payload hash plus (seed << 6) +
                             // (seed >> 2). Arithmetic wraps on overflow without throwing in the
                             // default unchecked context.
-                            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, buffer.item) + ((num << 6) + (num >> 2))));
-                            return num;
+                            return -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, buffer.item) + ((num << 6) + (num >> 2)));
                         }
                         case 1:
                         {
                             ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
                             num = 1;
-                            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, max.item) + ((num << 6) + (num >> 2))));
-                            return num;
+                            return -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, max.item) + ((num << 6) + (num >> 2)));
                         }
                         case 2:
                         {
                             ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
                             num = 2;
-                            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, min.item) + ((num << 6) + (num >> 2))));
-                            return num;
+                            return -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, min.item) + ((num << 6) + (num >> 2)));
                         }
                         case 3:
                         {
@@ -324,8 +307,7 @@ namespace Fable.Helpers
                             // A null Mode hashes its payload as 0. string.GetHashCode is not
                             // guaranteed stable across processes, so these hashes must not be
                             // persisted.
-                            num = (-1640531527 + (((obj == null) ? 0 : obj.GetHashCode()) + ((num << 6) + (num >> 2))));
-                            return num;
+                            return -1640531527 + (((obj == null) ? 0 : obj.GetHashCode()) + ((num << 6) + (num >> 2)));
                         }
                         case 4:
                         {
@@ -334,8 +316,7 @@ namespace Fable.Helpers
                             // Worked example for Multicolor true: seed 4 gives (4 << 6) + (4 >> 2)
                             // = 256 + 1 = 257. Adding 1 for true gives 258, and -1640531527 + 258
                             // = -1640531269.
-                            num = (-1640531527 + ((multicolor.item ? 1 : 0) + ((num << 6) + (num >> 2))));
-                            return num;
+                            return -1640531527 + ((multicolor.item ? 1 : 0) + ((num << 6) + (num >> 2)));
                         }
                         case 5:
                         {
@@ -344,8 +325,7 @@ namespace Fable.Helpers
                             // Theme hashing is delegated with the same comparer, so
                             // ProgressBarTheme equality and hashing must stay consistent for this
                             // to hold.
-                            num = (-1640531527 + (theme.item.GetHashCode(comp) + ((num << 6) + (num >> 2))));
-                            return num;
+                            return -1640531527 + (theme.item.GetHashCode(comp) + ((num << 6) + (num >> 2)));
                         }
                         case 6:
                         {
@@ -353,15 +333,13 @@ namespace Fable.Helpers
                             num = 6;
                             string obj2 = type.item;
                             // A null Type hashes its payload as 0, just as a null Mode does.
-                            num = (-1640531527 + (((obj2 == null) ? 0 : obj2.GetHashCode()) + ((num << 6) + (num >> 2))));
-                            return num;
+                            return -1640531527 + (((obj2 == null) ? 0 : obj2.GetHashCode()) + ((num << 6) + (num >> 2)));
                         }
                         case 7:
                         {
                             ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
                             num = 7;
-                            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, value.item) + ((num << 6) + (num >> 2))));
-                            return num;
+                            return -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, value.item) + ((num << 6) + (num >> 2)));
                         }
                     }
                     return num;
@@ -387,8 +365,7 @@ namespace Fable.Helpers
                     {
                         return false;
                     }
-                    ReactToolbox.ProgressBarProps progressBarProps2 = progressBarProps;
-                    if (this._tag != progressBarProps2._tag)
+                    if (this._tag != progressBarProps._tag)
                     {
                         return false;
                     }
@@ -397,7 +374,7 @@ namespace Fable.Helpers
                         case 0:
                         {
                             ReactToolbox.ProgressBarProps.Buffer buffer = (ReactToolbox.ProgressBarProps.Buffer) this;
-                            ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) progressBarProps2;
+                            ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) progressBarProps;
                             // Plain == here means a NaN payload is never equal to itself in this
                             // overload, unlike Equals(ProgressBarProps).
                             return buffer.item == buffer2.item;
@@ -405,47 +382,44 @@ namespace Fable.Helpers
                         case 1:
                         {
                             ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
-                            ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) progressBarProps2;
+                            ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) progressBarProps;
                             return max.item == max2.item;
                         }
                         case 2:
                         {
                             ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
-                            ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) progressBarProps2;
+                            ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) progressBarProps;
                             return min.item == min2.item;
                         }
                         case 3:
                         {
                             ReactToolbox.ProgressBarProps.Mode mode = (ReactToolbox.ProgressBarProps.Mode) this;
-                            ReactToolbox.ProgressBarProps.Mode mode2 = (ReactToolbox.ProgressBarProps.Mode) progressBarProps2;
+                            ReactToolbox.ProgressBarProps.Mode mode2 = (ReactToolbox.ProgressBarProps.Mode) progressBarProps;
                             return string.Equals(mode.item, mode2.item);
                         }
                         case 4:
                         {
                             ReactToolbox.ProgressBarProps.Multicolor multicolor = (ReactToolbox.ProgressBarProps.Multicolor) this;
-                            ReactToolbox.ProgressBarProps.Multicolor multicolor2 = (ReactToolbox.ProgressBarProps.Multicolor) progressBarProps2;
+                            ReactToolbox.ProgressBarProps.Multicolor multicolor2 = (ReactToolbox.ProgressBarProps.Multicolor) progressBarProps;
                             return multicolor.item == multicolor2.item;
                         }
                         case 5:
                         {
                             ReactToolbox.ProgressBarProps.Theme theme = (ReactToolbox.ProgressBarProps.Theme) this;
-                            ReactToolbox.ProgressBarProps.Theme theme2 = (ReactToolbox.ProgressBarProps.Theme) progressBarProps2;
-                            IEqualityComparer comp7 = comp;
-                            ReactToolbox.ProgressBarTheme item = theme.item;
-                            ReactToolbox.ProgressBarTheme item2 = theme2.item;
+                            ReactToolbox.ProgressBarProps.Theme theme2 = (ReactToolbox.ProgressBarProps.Theme) progressBarProps;
                             // Theme equality is delegated with the supplied comparer.
-                            return item.Equals(item2, comp7);
+                            return theme.item.Equals(theme2.item, comp);
                         }
                         case 6:
                         {
                             ReactToolbox.ProgressBarProps.Type type = (ReactToolbox.ProgressBarProps.Type) this;
-                            ReactToolbox.ProgressBarProps.Type type2 = (ReactToolbox.ProgressBarProps.Type) progressBarProps2;
+                            ReactToolbox.ProgressBarProps.Type type2 = (ReactToolbox.ProgressBarProps.Type) progressBarProps;
                             return string.Equals(type.item, type2.item);
                         }
                         case 7:
                         {
                             ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
-                            ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) progressBarProps2;
+                            ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) progressBarProps;
                             return value.item == value2.item;
                         }
                     }
@@ -526,11 +500,9 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Theme theme = (ReactToolbox.ProgressBarProps.Theme) this;
                             ReactToolbox.ProgressBarProps.Theme theme2 = (ReactToolbox.ProgressBarProps.Theme) obj;
-                            ReactToolbox.ProgressBarTheme item4 = theme.item;
-                            ReactToolbox.ProgressBarTheme item5 = theme2.item;
                             // Theme equality here uses ProgressBarTheme.Equals without a comparer,
                             // so it can differ from the comparer-based overload.
-                            return item4.Equals(item5);
+                            return theme.item.Equals(theme2.item);
                         }
                         case 6:
                         {

@@ -347,7 +347,7 @@ namespace Fable.Helpers
             return false;
         }
         else
-          return !(obj != null);
+          return obj == null;
       }
     }
   }
