@@ -91,14 +91,14 @@ namespace Fable.Helpers
                 {
                     if (obj != null)
                     {
-                        var num = _tag;
+                        var thisTag = _tag;
                         var objTag = obj._tag;
-                        if (num != objTag)
+                        if (thisTag != objTag)
                         {
                             // Tags lie in 0..11, so this subtraction cannot overflow. Its sign
                             // alone orders different cases. For example, Active minus Values gives
                             // 0 - 11 = -11.
-                            return num - objTag;
+                            return thisTag - objTag;
                         }
                         // The tags already match here, so both casts below target the same case
                         // type.
@@ -171,12 +171,12 @@ namespace Fable.Helpers
                 {
                     if (right != null)
                     {
-                        var num = _tag;
+                        var thisTag = _tag;
                         var rightTag = right._tag;
                         // The tag difference is at most 11 in magnitude, so it cannot overflow.
-                        if (num != rightTag)
+                        if (thisTag != rightTag)
                         {
-                            return num - rightTag;
+                            return thisTag - rightTag;
                         }
                         switch(Tag)
                         {

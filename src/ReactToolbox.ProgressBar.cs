@@ -92,9 +92,9 @@ namespace Fable.Helpers
                 }
                 // Tags come from the subclass constructors (Buffer 0 through Value 7), so
                 // renumbering a case changes both sort order and hashes.
-                int num = this._tag;
-                int num2 = obj._tag;
-                if (num == num2)
+                int thisTag = this._tag;
+                int objTag = obj._tag;
+                if (thisTag == objTag)
                 {
                     switch (this.Tag)
                     {
@@ -105,26 +105,26 @@ namespace Fable.Helpers
                             // The comparer is consulted only when none of <, > and == holds, which
                             // happens only when at least one value is NaN.
                             double item = buffer.item;
-                            double num3 = buffer2.item;
+                            double objItem = buffer2.item;
                             // Ordinary doubles are settled by the three operators; NaN on either
                             // side falls through to the comparer, which then decides its position.
-                            return (item < num3 ? (-1) : (item > num3 ? 1 : (item == num3 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, item, num3))));
+                            return (item < objItem ? (-1) : (item > objItem ? 1 : (item == objItem ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, item, objItem))));
                         }
                         case 1:
                         {
                             ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
                             ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) obj;
-                            double num4 = max.item;
-                            double num5 = max2.item;
-                            return (num4 < num5 ? (-1) : (num4 > num5 ? 1 : (num4 == num5 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, num4, num5))));
+                            double item = max.item;
+                            double objItem = max2.item;
+                            return (item < objItem ? (-1) : (item > objItem ? 1 : (item == objItem ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, item, objItem))));
                         }
                         case 2:
                         {
                             ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
                             ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) obj;
-                            double num6 = min.item;
-                            double num7 = min2.item;
-                            return (num6 < num7 ? (-1) : (num6 > num7 ? 1 : (num6 == num7 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, num6, num7))));
+                            double item = min.item;
+                            double objItem = min2.item;
+                            return (item < objItem ? (-1) : (item > objItem ? 1 : (item == objItem ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, item, objItem))));
                         }
                         case 3:
                         {
@@ -138,10 +138,10 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Multicolor multicolor = (ReactToolbox.ProgressBarProps.Multicolor) this;
                             ReactToolbox.ProgressBarProps.Multicolor multicolor2 = (ReactToolbox.ProgressBarProps.Multicolor) obj;
-                            bool item2 = multicolor.item;
-                            bool flag = multicolor2.item;
+                            bool item = multicolor.item;
+                            bool objItem = multicolor2.item;
                             // False sorts before true.
-                            return ((item2 ? 1 : 0) < (flag ? 1 : 0)) ? (-1) : ((item2 ? 1 : 0) > (flag ? 1 : 0) ? 1 : 0);
+                            return ((item ? 1 : 0) < (objItem ? 1 : 0)) ? (-1) : ((item ? 1 : 0) > (objItem ? 1 : 0) ? 1 : 0);
                         }
                         case 5:
                         {
@@ -161,9 +161,9 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
                             ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) obj;
-                            double item5 = value.item;
-                            double num8 = value2.item;
-                            return (item5 < num8 ? (-1) : (item5 > num8 ? 1 : (item5 == num8 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, item5, num8))));
+                            double item = value.item;
+                            double objItem = value2.item;
+                            return (item < objItem ? (-1) : (item > objItem ? 1 : (item == objItem ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, item, objItem))));
                         }
                     }
                     // Reached only for a tag outside the eight cases, which then compares equal.
@@ -171,7 +171,7 @@ namespace Fable.Helpers
                 }
                 // Different cases order by tag distance, e.g. Buffer (0) against Value (7) gives 0
                 // - 7 = -7. Callers must test only the sign.
-                return num - num2;
+                return thisTag - objTag;
             }
             public int CompareTo(object obj)
             {
@@ -196,9 +196,9 @@ namespace Fable.Helpers
                 {
                     return 1;
                 }
-                int num = this._tag;
-                int num2 = obj2._tag;
-                if (num == num2)
+                int thisTag = this._tag;
+                int objTag = obj2._tag;
+                if (thisTag == objTag)
                 {
                     switch (this.Tag)
                     {
@@ -207,25 +207,25 @@ namespace Fable.Helpers
                             ReactToolbox.ProgressBarProps.Buffer buffer = (ReactToolbox.ProgressBarProps.Buffer) this;
                             ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) obj2;
                             double item = buffer.item;
-                            double num3 = buffer2.item;
+                            double objItem = buffer2.item;
                             // Only NaN cases reach the supplied comparer. Finite values ignore it.
-                            return (item < num3 ? (-1) : (item > num3 ? 1 : (item == num3 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, item, num3))));
+                            return (item < objItem ? (-1) : (item > objItem ? 1 : (item == objItem ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, item, objItem))));
                         }
                         case 1:
                         {
                             ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
                             ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) obj2;
-                            double num4 = max.item;
-                            double num5 = max2.item;
-                            return (num4 < num5 ? (-1) : (num4 > num5 ? 1 : (num4 == num5 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, num4, num5))));
+                            double item = max.item;
+                            double objItem = max2.item;
+                            return (item < objItem ? (-1) : (item > objItem ? 1 : (item == objItem ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, item, objItem))));
                         }
                         case 2:
                         {
                             ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
                             ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) obj2;
-                            double num6 = min.item;
-                            double num7 = min2.item;
-                            return (num6 < num7 ? (-1) : (num6 > num7 ? 1 : (num6 == num7 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, num6, num7))));
+                            double item = min.item;
+                            double objItem = min2.item;
+                            return (item < objItem ? (-1) : (item > objItem ? 1 : (item == objItem ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, item, objItem))));
                         }
                         case 3:
                         {
@@ -237,9 +237,9 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Multicolor multicolor = (ReactToolbox.ProgressBarProps.Multicolor) this;
                             ReactToolbox.ProgressBarProps.Multicolor multicolor2 = (ReactToolbox.ProgressBarProps.Multicolor) obj2;
-                            bool item2 = multicolor.item;
-                            bool flag = multicolor2.item;
-                            return ((item2 ? 1 : 0) < (flag ? 1 : 0)) ? (-1) : ((item2 ? 1 : 0) > (flag ? 1 : 0) ? 1 : 0);
+                            bool item = multicolor.item;
+                            bool objItem = multicolor2.item;
+                            return ((item ? 1 : 0) < (objItem ? 1 : 0)) ? (-1) : ((item ? 1 : 0) > (objItem ? 1 : 0) ? 1 : 0);
                         }
                         case 5:
                         {
@@ -257,14 +257,14 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
                             ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) obj2;
-                            double item5 = value.item;
-                            double num8 = value2.item;
-                            return (item5 < num8 ? (-1) : (item5 > num8 ? 1 : (item5 == num8 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, item5, num8))));
+                            double item = value.item;
+                            double objItem = value2.item;
+                            return (item < objItem ? (-1) : (item > objItem ? 1 : (item == objItem ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, item, objItem))));
                         }
                     }
                     return 0;
                 }
-                return num - num2;
+                return thisTag - objTag;
             }
             /// <summary>
             /// Seeds the hash with the case tag so equal payloads in different cases differ, e.g.
@@ -303,11 +303,11 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Mode mode = (ReactToolbox.ProgressBarProps.Mode) this;
                             num = 3;
-                            string obj = mode.item;
+                            string item = mode.item;
                             // A null Mode hashes its payload as 0. string.GetHashCode is not
                             // guaranteed stable across processes, so these hashes must not be
                             // persisted.
-                            return -1640531527 + (((obj == null) ? 0 : obj.GetHashCode()) + ((num << 6) + (num >> 2)));
+                            return -1640531527 + (((item == null) ? 0 : item.GetHashCode()) + ((num << 6) + (num >> 2)));
                         }
                         case 4:
                         {
@@ -331,9 +331,9 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Type type = (ReactToolbox.ProgressBarProps.Type) this;
                             num = 6;
-                            string obj2 = type.item;
+                            string item = type.item;
                             // A null Type hashes its payload as 0, just as a null Mode does.
-                            return -1640531527 + (((obj2 == null) ? 0 : obj2.GetHashCode()) + ((num << 6) + (num >> 2)));
+                            return -1640531527 + (((item == null) ? 0 : item.GetHashCode()) + ((num << 6) + (num >> 2)));
                         }
                         case 7:
                         {
@@ -451,38 +451,38 @@ namespace Fable.Helpers
                             ReactToolbox.ProgressBarProps.Buffer buffer = (ReactToolbox.ProgressBarProps.Buffer) this;
                             ReactToolbox.ProgressBarProps.Buffer buffer2 = (ReactToolbox.ProgressBarProps.Buffer) obj;
                             double item = buffer.item;
-                            double num = buffer2.item;
+                            double objItem = buffer2.item;
                             // x != x holds only for NaN. Two NaNs count as equal, and NaN never
                             // equals a number.
                             if (item != item)
                             {
-                                return num != num;
+                                return objItem != objItem;
                             }
-                            return item == num;
+                            return item == objItem;
                         }
                         case 1:
                         {
                             ReactToolbox.ProgressBarProps.Max max = (ReactToolbox.ProgressBarProps.Max) this;
                             ReactToolbox.ProgressBarProps.Max max2 = (ReactToolbox.ProgressBarProps.Max) obj;
-                            double item2 = max.item;
-                            double num2 = max2.item;
-                            if (item2 != item2)
+                            double item = max.item;
+                            double objItem = max2.item;
+                            if (item != item)
                             {
-                                return num2 != num2;
+                                return objItem != objItem;
                             }
-                            return item2 == num2;
+                            return item == objItem;
                         }
                         case 2:
                         {
                             ReactToolbox.ProgressBarProps.Min min = (ReactToolbox.ProgressBarProps.Min) this;
                             ReactToolbox.ProgressBarProps.Min min2 = (ReactToolbox.ProgressBarProps.Min) obj;
-                            double item3 = min.item;
-                            double num3 = min2.item;
-                            if (item3 != item3)
+                            double item = min.item;
+                            double objItem = min2.item;
+                            if (item != item)
                             {
-                                return num3 != num3;
+                                return objItem != objItem;
                             }
-                            return item3 == num3;
+                            return item == objItem;
                         }
                         case 3:
                         {
@@ -514,13 +514,13 @@ namespace Fable.Helpers
                         {
                             ReactToolbox.ProgressBarProps.Value value = (ReactToolbox.ProgressBarProps.Value) this;
                             ReactToolbox.ProgressBarProps.Value value2 = (ReactToolbox.ProgressBarProps.Value) obj;
-                            double item6 = value.item;
-                            double num4 = value2.item;
-                            if (item6 != item6)
+                            double item = value.item;
+                            double objItem = value2.item;
+                            if (item != item)
                             {
-                                return num4 != num4;
+                                return objItem != objItem;
                             }
-                            return item6 == num4;
+                            return item == objItem;
                         }
                     }
                     return false;
